@@ -1,0 +1,748 @@
+using QRCoder;
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Web;
+using System.Windows.Forms;
+
+namespace QRCoderDemo
+{
+    public partial class frmQRCodeCreator : Form
+    {
+        /// <summary>
+        /// Icon size changes re-render at once, so the preview follows the control value.
+        /// </summary>
+        private void iconSize_ValueChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void panelIconBorderColor_Click(object sender, EventArgs e)
+        {
+            // Colour changes apply only when the dialog returns OK. Cancelling keeps both the
+            // swatch and the preview as they were.
+            if (colorDialogIconBorderColor.ShowDialog() == DialogResult.OK)
+            {
+                panelIconBorderColor.BackColor = colorDialogIconBorderColor.Color;
+                RenderQrCode();
+            }
+        }
+
+        /// <summary>
+        /// Re-renders whenever this panel repaints. Because RenderQrCode updates other controls,
+        /// this handler runs often.
+        /// </summary>
+        private void panelMMS_Paint(object sender, PaintEventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void panelPreviewBackgroundColor_Click(object sender, EventArgs e)
+        {
+            if (colorDialogBackgroundColor.ShowDialog() == DialogResult.OK)
+            {
+                panelPreviewBackgroundColor.BackColor = colorDialogBackgroundColor.Color;
+                RenderQrCode();
+            }
+        }
+
+        private void panelPreviewPrimaryColor_Click(object sender, EventArgs e)
+        {
+            if (colorDialogPrimaryColor.ShowDialog() == DialogResult.OK)
+            {
+                panelPreviewPrimaryColor.BackColor = colorDialogPrimaryColor.Color;
+                RenderQrCode();
+            }
+        }
+
+        private void panelPreviewSecondaryColor_Click(object sender, EventArgs e)
+        {
+            if (colorDialogSecondaryColor.ShowDialog() == DialogResult.OK)
+            {
+                panelPreviewSecondaryColor.BackColor = colorDialogSecondaryColor.Color;
+                RenderQrCode();
+            }
+        }
+
+        /// <summary>
+        /// Composites the QR code into a user-designed frame. Only a click from the picture box or
+        /// its menu item opens the selection dialog. A null sender, as sent by RenderQrCode, reuses
+        /// the frame image already shown, which therefore must not be null.
+        /// </summary>
+        private void pictureBoxCustomFrame_Click(object sender, EventArgs e)
+        {
+            frmColorSelection colorSelection = new frmColorSelection();
+            if (sender is PictureBox || sender is ToolStripMenuItem)
+            {
+                // Cancelling returns before whichFrame is changed, so the previous frame choice
+                // stays active.
+                if (colorSelection.ShowDialog() != DialogResult.Cancel)
+                {
+                    FrameText = colorSelection.textBoxTextForFrameTop.Text;
+                    pictureBoxCustomFrame.Image = colorSelection.pictureBoxSampleFrame.Image;
+                    colorSelection.Close();
+                }
+                else
+                    return;
+            }
+            // The frame name is stored so that each later re-render redraws this same frame.
+            Global.whichFrame = "Custom Frame";
+
+            // First pass: copies the frame into a 32-bit ARGB bitmap at its full size, so the
+            // preview shows the bare frame.
+            RectangleF srcRect0 = new RectangleF(0f, 0f, pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height);
+            Bitmap btmp1 = new Bitmap(pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(btmp1);
+            g1.DrawImage(pictureBoxCustomFrame.Image, srcRect0, new RectangleF(0, 0, pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height), GraphicsUnit.Pixel);
+            g1.Save();
+            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            // Second pass: draws the code into a rectangle inset 150 pixels from every edge of the
+            // frame. For a 1000x1200 frame, the code fills 700x900 starting at (150,150). Frames
+            // must be wider and taller than 300 pixels for this rectangle to have a positive size.
+            RectangleF srcRect1 = new RectangleF(150, 150, pictureBoxCustomFrame.Image.Width - 300, pictureBoxCustomFrame.Image.Height - 300);
+            Bitmap tb = new Bitmap(pictureBoxCustomFrame.Image);
+            Graphics g = Graphics.FromImage(tb);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            g.Save();
+            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
+            // Only one frame choice should show a selection, so the custom image frame preview is
+            // put back to its initial image.
+            if (pictureboxFramePreviewCustomImageFrame.Image != pictureboxFramePreviewCustomImageFrame.InitialImage)
+                pictureboxFramePreviewCustomImageFrame.Image = pictureboxFramePreviewCustomImageFrame.InitialImage;
+        }
+
+        /// <summary>
+        /// Uses the Scan Me Blue Top image only as a canvas. The code is drawn over that canvas's
+        /// full area, so no frame border stays visible.
+        /// </summary>
+        private void pictureboxFrameNoFrame_Click(object sender, EventArgs e)
+        {
+            Global.whichFrame = "No Frame";
+            RectangleF srcRect = new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height);
+            Bitmap tb = new Bitmap(pictureboxFramePreviewTopBlue.Image);
+            Graphics g = Graphics.FromImage(tb);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            g.Save();
+            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            // Returns both custom frame pickers to their initial images, so neither still looks
+            // selected.
+            if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
+                pictureBoxCustomFrame.Image = pictureBoxCustomFrame.InitialImage;
+            if (pictureboxFramePreviewCustomImageFrame.Image != pictureboxFramePreviewCustomImageFrame.InitialImage)
+                pictureboxFramePreviewCustomImageFrame.Image = pictureboxFramePreviewCustomImageFrame.InitialImage;
+        }
+
+        /// <summary>
+        /// Each built-in frame handler follows the same two passes as the custom frame: show the
+        /// bare frame, then draw the code 150 pixels in from each edge. The frame images need to
+        /// exceed 300 pixels in both dimensions.
+        /// </summary>
+        private void pictureboxFramePreviewBottomBlue_Click(object sender, EventArgs e)
+        {
+            Global.whichFrame = "Scan Me Blue Bottom";
+            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height);
+            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(btmp1);
+            g1.DrawImage(pictureboxFramePreviewBottomBlue.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height), GraphicsUnit.Pixel);
+            g1.Save();
+            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewBottomBlue.Image.Width - 300, pictureboxFramePreviewBottomBlue.Image.Height - 300);
+            Bitmap tb = new Bitmap(pictureboxFramePreviewBottomBlue.Image);
+            Graphics g = Graphics.FromImage(tb);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            g.Save();
+            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            // Switches to the frame tab so the composited result can be seen at once.
+            tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
+            // Clears any custom frame selection so that only the built-in choice appears active.
+            if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
+                pictureBoxCustomFrame.Image = pictureBoxCustomFrame.InitialImage;
+            if (pictureboxFramePreviewCustomImageFrame.Image != pictureboxFramePreviewCustomImageFrame.InitialImage)
+                pictureboxFramePreviewCustomImageFrame.Image = pictureboxFramePreviewCustomImageFrame.InitialImage;
+        }
+
+        private void pictureboxFramePreviewBottomBlack_Click(object sender, EventArgs e)
+        {
+            Global.whichFrame = "Scan Me Black Bottom";
+            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height);
+            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(btmp1);
+            g1.DrawImage(pictureboxFramePreviewBottomBlack.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height), GraphicsUnit.Pixel);
+            g1.Save();
+            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewBottomBlack.Image.Width - 300, pictureboxFramePreviewBottomBlack.Image.Height - 300);
+            Bitmap tb = new Bitmap(pictureboxFramePreviewBottomBlack.Image);
+            Graphics g = Graphics.FromImage(tb);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            g.Save();
+            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
+            if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
+                pictureBoxCustomFrame.Image = pictureBoxCustomFrame.InitialImage;
+            if (pictureboxFramePreviewCustomImageFrame.Image != pictureboxFramePreviewCustomImageFrame.InitialImage)
+                pictureboxFramePreviewCustomImageFrame.Image = pictureboxFramePreviewCustomImageFrame.InitialImage;
+        }
+
+        private void pictureboxFramePreviewTopBlue_Click(object sender, EventArgs e)
+        {
+            Global.whichFrame = "Scan Me Blue Top";
+            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height);
+            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(btmp1);
+            g1.DrawImage(pictureboxFramePreviewTopBlue.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height), GraphicsUnit.Pixel);
+            g1.Save();
+            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewTopBlue.Image.Width - 300, pictureboxFramePreviewTopBlue.Image.Height - 300);
+            Bitmap tb = new Bitmap(pictureboxFramePreviewTopBlue.Image);
+            Graphics g = Graphics.FromImage(tb);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            g.Save();
+            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
+            if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
+                pictureBoxCustomFrame.Image = pictureBoxCustomFrame.InitialImage;
+            if (pictureboxFramePreviewCustomImageFrame.Image != pictureboxFramePreviewCustomImageFrame.InitialImage)
+                pictureboxFramePreviewCustomImageFrame.Image = pictureboxFramePreviewCustomImageFrame.InitialImage;
+        }
+
+        private void pictureboxFramePreviewTopBlack_Click(object sender, EventArgs e)
+        {
+            Global.whichFrame = "Scan Me Black Top";
+            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height);
+            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(btmp1);
+            g1.DrawImage(pictureboxFramePreviewTopBlack.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height), GraphicsUnit.Pixel);
+            g1.Save();
+            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewTopBlack.Image.Width - 300, pictureboxFramePreviewTopBlack.Image.Height - 300);
+            Bitmap tb = new Bitmap(pictureboxFramePreviewTopBlack.Image);
+            Graphics g = Graphics.FromImage(tb);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            g.Save();
+            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
+            if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
+                pictureBoxCustomFrame.Image = pictureBoxCustomFrame.InitialImage;
+            if (pictureboxFramePreviewCustomImageFrame.Image != pictureboxFramePreviewCustomImageFrame.InitialImage)
+                pictureboxFramePreviewCustomImageFrame.Image = pictureboxFramePreviewCustomImageFrame.InitialImage;
+        }
+
+        /// <summary>
+        /// Each built-in icon handler raises a zero icon size to 15, and the border size with it,
+        /// because a size of 0 would leave the chosen icon invisible.
+        /// </summary>
+        private void pictureBoxIconBookmark_Click(object sender, EventArgs e)
+        {
+            IconName = "Bookmark";
+            // Clearing the file path means the built-in icon, not a previously chosen file, shows
+            // as the current choice.
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconCalendar_Click(object sender, EventArgs e)
+        {
+            IconName = "Calendar";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconContact_Click(object sender, EventArgs e)
+        {
+            IconName = "Contact";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconGEO_Click(object sender, EventArgs e)
+        {
+            IconName = "GEO";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconInformation_Click(object sender, EventArgs e)
+        {
+            IconName = "Information";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconMail_Click(object sender, EventArgs e)
+        {
+            IconName = "Mail";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconMMS_Click(object sender, EventArgs e)
+        {
+            IconName = "MMS";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconMSTeams_Click(object sender, EventArgs e)
+        {
+            IconName = "MSTeams";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconPhone_Click(object sender, EventArgs e)
+        {
+            IconName = "Phone";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconPlainText_Click(object sender, EventArgs e)
+        {
+            IconName = "PlainText";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconSkype_Click(object sender, EventArgs e)
+        {
+            IconName = "Skype";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconSMS_Click(object sender, EventArgs e)
+        {
+            IconName = "SMS";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconURL_Click(object sender, EventArgs e)
+        {
+            IconName = "URL";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        private void pictureBoxIconWhatsApp_Click(object sender, EventArgs e)
+        {
+            IconName = "WhatsApp";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        /// <summary>
+        /// Rebuilds the preview from every control on the form: payload from the active data tab,
+        /// error correction, style, quiet zone, centre icon and frame. Every input handler calls
+        /// it, so it runs on each keystroke and setting change.
+        /// </summary>
+        private void RenderQrCode()
+        {
+            // Only the first character of the selected ECC item is used. "L", "M" and "Q" map to
+            // their levels, and any other first letter gives H.
+            String ErrorInput = comboBoxECC.SelectedItem.ToString();
+            String ErrorInputLeft = Extensions.Left(ErrorInput, 1);
+            var eccLevel = ErrorInputLeft == "L" ? QRCodeGenerator.ECCLevel.L :
+                           ErrorInputLeft == "M" ? QRCodeGenerator.ECCLevel.M :
+                           ErrorInputLeft == "Q" ? QRCodeGenerator.ECCLevel.Q :
+                                    QRCodeGenerator.ECCLevel.H;
+
+            // Style index 0 is the standard renderer and 1 is the art renderer. Any other index
+            // leaves the previous BackgroundImage in place.
+            int Number = comboBoxStyle.SelectedIndex;
+            int QRCoderDrawBorderType = comboBoxQRCodeBorder.SelectedIndex;
+            string payload = "";
+            bool DrawQuietZones = false;
+
+            // The payload is chosen by the selected tab's Name. A tab whose name has no case here
+            // leaves the payload as an empty string.
+            switch (tabControlQRCodeData.SelectedTab.Name)
+            {
+                case "tabPlainText":
+                    payload = GeneratePlaintext();
+                    break;
+                case "tabCalendarEvent":
+                    payload = GenerateCalendarEvent();
+                    break;
+                case "tabContactData":
+                    payload = GenerateContactData();
+                    break;
+                case "tabEMail":
+                    payload = GenerateMail();
+                    break;
+                case "tabMSTeamsChat":
+                    payload = GenerateMSTeamsChat();
+                    break;
+                case "tabSkypeCall":
+                    payload = GenerateSkypeCall();
+                    break;
+                case "tabWhatsAppMessage":
+                    payload = GenerateWhatsAppMessage();
+                    break;
+                case "tabPhoneNumber":
+                    payload = GeneratePhoneNumber();
+                    break;
+                case "tabMMS":
+                    payload = GenerateMMS();
+                    break;
+                case "tabSMS":
+                    payload = GenerateSMS();
+                    break;
+                case "tabBookmark":
+                    payload = GenerateBookmark();
+                    break;
+                case "tabGeolocation":
+                    payload = GenerateGeolocation();
+                    break;
+                case "tabURL":
+                    payload = GenerateUrl();
+                    break;
+                case "tabOneTimePassword":
+                    payload = GenerateOneTimePassword();
+                    break;
+                case "tabWiFiSSID":
+                    payload = GenerateWiFi();
+                    break;
+            }
+
+            // Border index 0 turns quiet zones on. Every other index keeps the default of false
+            // set above.
+            switch (QRCoderDrawBorderType)
+            {
+                case 0:
+                    DrawQuietZones = true;
+                    break;
+                case 1:
+                    DrawQuietZones = false;
+                    break;
+            }
+
+            // Built-in icons are taken straight from the Image of their picker box, so the centre
+            // icon is whatever that box currently shows. An IconName with no case here leaves
+            // QRCodeIcon as it was.
+            switch (IconName)
+            {
+                case "Contact":
+                    Bitmap bitmapIconContact = (Bitmap)pictureBoxIconContact.Image;
+                    QRCodeIcon = bitmapIconContact;
+                    break;
+                case "GEO":
+                    Bitmap bitmapIconGEO = (Bitmap)pictureBoxIconGEO.Image;
+                    QRCodeIcon = bitmapIconGEO;
+                    break;
+                case "Mail":
+                    Bitmap bitmapIconMail = (Bitmap)pictureBoxIconMail.Image;
+                    QRCodeIcon = bitmapIconMail;
+                    break;
+                case "Skype":
+                    Bitmap bitmapIconSkype = (Bitmap)pictureBoxIconSkype.Image;
+                    QRCodeIcon = bitmapIconSkype;
+                    break;
+                case "MSTeams":
+                    Bitmap bitmapIconMSTeams = (Bitmap)pictureBoxIconMSTeams.Image;
+                    QRCodeIcon = bitmapIconMSTeams;
+                    break;
+                case "WhatsApp":
+                    Bitmap bitmapIconWhatsApp = (Bitmap)pictureBoxIconWhatsApp.Image;
+                    QRCodeIcon = bitmapIconWhatsApp;
+                    break;
+                case "Information":
+                    Bitmap bitmapIconInformation = (Bitmap)pictureBoxIconInformation.Image;
+                    QRCodeIcon = bitmapIconInformation;
+                    break;
+                case "URL":
+                    Bitmap bitmapIconURL = (Bitmap)pictureBoxIconURL.Image;
+                    QRCodeIcon = bitmapIconURL;
+                    break;
+                case "Bookmark":
+                    Bitmap bitmapIconBookmark = (Bitmap)pictureBoxIconBookmark.Image;
+                    QRCodeIcon = bitmapIconBookmark;
+                    break;
+                case "Calendar":
+                    Bitmap bitmapIconCalendar = (Bitmap)pictureBoxIconCalendar.Image;
+                    QRCodeIcon = bitmapIconCalendar;
+                    break;
+                case "Phone":
+                    Bitmap bitmapIconPhone = (Bitmap)pictureBoxIconPhone.Image;
+                    QRCodeIcon = bitmapIconPhone;
+                    break;
+                case "SMS":
+                    Bitmap bitmapIconSMS = (Bitmap)pictureBoxIconSMS.Image;
+                    QRCodeIcon = bitmapIconSMS;
+                    break;
+                case "MMS":
+                    Bitmap bitmapIconMMS = (Bitmap)pictureBoxIconMMS.Image;
+                    QRCodeIcon = bitmapIconMMS;
+                    break;
+                case "PlainText":
+                    Bitmap bitmapIconPlainText = (Bitmap)pictureBoxIconPlainText.Image;
+                    QRCodeIcon = bitmapIconPlainText;
+                    break;
+                case "WiFiSSID":
+                    Bitmap bitmapIconWiFiSSID = (Bitmap)pictureBoxIconWiFiSSID.Image;
+                    QRCodeIcon = bitmapIconWiFiSSID;
+                    break;
+            }
+
+
+            // An empty IconName means the user picked a file rather than a built-in icon, so the
+            // icon comes from GetIconBitmap instead.
+            if (IconName == "")
+            {
+                QRCodeIcon = GetIconBitmap();
+            }
+
+            switch (Number)
+            {
+                case 0: // Standard
+                        // The standard renderer draws 20 pixels per module. It also takes the icon
+                        // size, icon border size and icon border colour from the form.
+                        using (QRCodeGenerator g = new QRCodeGenerator())
+                            using (QRCodeData d = g.CreateQrCode(payload, eccLevel, false, false))
+                                using (QRCode q = new QRCode(d))
+                                    pictureBoxQRCode.BackgroundImage = q.GetGraphic(
+                                        20, GetPrimaryColor(), GetBackgroundColor(),
+                                        QRCodeIcon, (int)iconSize.Value, (int)iconBorderSize.Value,
+                                         DrawQuietZones, GetIconBorderColor());
+                    break;
+                case 1: // Art
+                    // The art style always encodes at ECC level Q, whatever the ECC combo shows.
+                    // It is drawn without a centre icon, so the icon settings have no effect in
+                    // this style.
+                    using (QRCodeGenerator g = new QRCodeGenerator())
+                        using (QRCodeData d = g.CreateQrCode(payload, QRCodeGenerator.ECCLevel.Q, false, false))
+                            using (ArtQRCode q = new ArtQRCode(d))
+                                pictureBoxQRCode.BackgroundImage = q.GetGraphic(20, GetPrimaryColor(), GetSecondaryColor(), GetBackgroundColor(), null, 1, DrawQuietZones);
+                    break;
+            }
+
+            // The frame handlers composite the current BackgroundImage, so they must run after the
+            // code image is generated above. Running them earlier would frame the previous image.
+            // They are called with a null sender so the custom frame handler skips its dialog.
+            if (Global.whichFrame == "No Frame")
+            {
+                pictureboxFrameNoFrame_Click(null, null);
+            }
+            if (Global.whichFrame == "Scan Me Blue Top")
+            {
+                pictureboxFramePreviewTopBlue_Click(null, null);
+            }
+            if (Global.whichFrame == "Scan Me Blue Bottom")
+            {
+                pictureboxFramePreviewBottomBlue_Click(null, null);
+            }
+            if (Global.whichFrame == "Scan Me Black Top")
+            {
+                pictureboxFramePreviewTopBlack_Click(null, null);
+            }
+            if (Global.whichFrame == "Scan Me Black Bottom")
+            {
+                pictureboxFramePreviewBottomBlack_Click(null, null);
+            }
+            if (Global.whichFrame == "Custom Frame")
+            {
+                pictureBoxCustomFrame_Click(null, null);
+            }
+            if (Global.whichFrame == "Custom Image Frame")
+            {
+                pictureboxFramePreviewCustomImageFrame_Click(null, null);
+            }
+            // The reported size is the bitmap's pixel size, not the zoomed display size. If no
+            // image exists yet, the payload is still shown.
+            try
+            {
+                string RowCount = Convert.ToString(pictureBoxQRCode.BackgroundImage.Height);
+                string ColumnCount = Convert.ToString(pictureBoxQRCode.BackgroundImage.Width);
+                textBoxActualSize.Text = "Actual QR Code Height: " + RowCount + "\r\nActual QR Code Width: " + ColumnCount;
+                textboxPayload.Text = payload;
+            }
+            catch
+            {
+                textboxPayload.Text = payload;
+            }
+            pictureBoxQRCode.Size = new Size(pictureBoxQRCode.Width, pictureBoxQRCode.Height);
+            pictureBoxQRCode.SizeMode = PictureBoxSizeMode.Zoom;
+        }
+
+        /// <summary>
+        /// Picking a file clears IconName, which makes RenderQrCode load the icon through
+        /// GetIconBitmap. Only the icon size is raised from 0 here; the border size keeps its
+        /// value.
+        /// </summary>
+        private void selectIconBtn_Click(object sender, EventArgs e)
+        {
+            var fileDialog = new OpenFileDialog() { Title = "Select icon", Multiselect = false, CheckFileExists = true };
+            if (fileDialog.ShowDialog() == DialogResult.OK)
+            {
+                iconPath.Text = fileDialog.FileName;
+                IconName = "";
+                if (iconSize.Value == 0)
+                    iconSize.Value = 15;
+            }
+            else
+            {
+                // Cancelling the dialog clears the path, so a previously chosen file is no longer
+                // shown as the icon source.
+                iconPath.Text = "";
+            }
+            RenderQrCode();
+        }
+
+        /// <summary>
+        /// Switching data tabs changes which generator builds the payload, so the code is rebuilt.
+        /// </summary>
+        private void tabControlQRCodeData_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        /// <summary>
+        /// Text handlers only re-render; each generator reads its own text boxes when building the
+        /// payload.
+        /// </summary>
+        private void textBox2_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBox3_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxBookmarkTitle_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxBookmarkURL_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxCalendarEventDescriptionText_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxCalendarEventLocation_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxCalendarEventSubject_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxContactDataBirthday_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxContactDataCity_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxContactDataCompany_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxContactDataCountry_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxContactDataEMail_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+
+        private void textBoxContactDataFirstName_TextChanged(object sender, EventArgs e)
+        {
+            RenderQrCode();
+        }
+    }
+}
