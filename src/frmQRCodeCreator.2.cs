@@ -717,15 +717,15 @@ namespace QRCoderDemo
                     break;
 
                 case 1:
-                    contactOutputType = ContactData.ContactOutputType.vCard21;
+                    contactOutputType = ContactData.ContactOutputType.VCard21;
                     break;
 
                 case 2:
-                    contactOutputType = ContactData.ContactOutputType.vCard3;
+                    contactOutputType = ContactData.ContactOutputType.VCard3;
                     break;
 
                 case 3:
-                    contactOutputType = ContactData.ContactOutputType.vCard4;
+                    contactOutputType = ContactData.ContactOutputType.VCard4;
                     break;
             }
 

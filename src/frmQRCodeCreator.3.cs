@@ -240,6 +240,48 @@ namespace QRCoderDemo
         }
 
         /// <summary>
+        /// Composites the QR code into an image file chosen as the frame. Only a click from the
+        /// picture box or its menu item asks for the file; a null sender, as sent by RenderQrCode,
+        /// reuses the image already shown.
+        /// </summary>
+        private void pictureboxFramePreviewCustomImageFrame_Click(object sender, EventArgs e)
+        {
+            if (sender is PictureBox || sender is ToolStripMenuItem)
+            {
+                using (OpenFileDialog ofd = new OpenFileDialog()
+                {
+                    Filter = "PNG Image|*.png|Bitmap Image|*.bmp|JPeg Image|*.jpg|Gif Image|*.gif",
+                    Title = "Select Custom Image Frame"
+                })
+                {
+                    // Cancelling returns before whichFrame is changed, so the previous frame
+                    // choice stays active.
+                    if (ofd.ShowDialog() != DialogResult.OK)
+                        return;
+                    pictureboxFramePreviewCustomImageFrame.Image = Image.FromFile(ofd.FileName);
+                }
+            }
+            Global.whichFrame = "Custom Image Frame";
+            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewCustomImageFrame.Image.Width, pictureboxFramePreviewCustomImageFrame.Image.Height);
+            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewCustomImageFrame.Image.Width, pictureboxFramePreviewCustomImageFrame.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(btmp1);
+            g1.DrawImage(pictureboxFramePreviewCustomImageFrame.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewCustomImageFrame.Image.Width, pictureboxFramePreviewCustomImageFrame.Image.Height), GraphicsUnit.Pixel);
+            g1.Save();
+            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewCustomImageFrame.Image.Width - 300, pictureboxFramePreviewCustomImageFrame.Image.Height - 300);
+            Bitmap tb = new Bitmap(pictureboxFramePreviewCustomImageFrame.Image);
+            Graphics g = Graphics.FromImage(tb);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            g.Save();
+            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
+            tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
+            if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
+                pictureBoxCustomFrame.Image = pictureBoxCustomFrame.InitialImage;
+        }
+
+        /// <summary>
         /// Each built-in icon handler raises a zero icon size to 15, and the border size with it,
         /// because a size of 0 would leave the chosen icon invisible.
         /// </summary>
