@@ -2,6 +2,7 @@ using QRCoder;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 
@@ -453,6 +454,74 @@ namespace QRCoderDemo
             RenderQrCode();
         }
 
+        private void pictureBoxIconWiFiSSID_Click(object sender, EventArgs e)
+        {
+            IconName = "WiFiSSID";
+            iconPath.Text = "";
+            if (iconSize.Value == 0)
+            {
+                iconSize.Value = 15;
+                iconBorderSize.Value = 15;
+            }
+            RenderQrCode();
+        }
+
+        /// <summary>
+        /// Picks the built-in icon of the selected data tab through that icon's own handler. The
+        /// one-time password has no icon of its own and takes Information.
+        /// </summary>
+        private void btnDefaultIconForSelection_Click(object sender, EventArgs e)
+        {
+            switch (tabControlQRCodeData.SelectedTab.Name)
+            {
+                case "tabPlainText":
+                    pictureBoxIconPlainText_Click(sender, e);
+                    break;
+                case "tabBookmark":
+                    pictureBoxIconBookmark_Click(sender, e);
+                    break;
+                case "tabCalendarEvent":
+                    pictureBoxIconCalendar_Click(sender, e);
+                    break;
+                case "tabContactData":
+                    pictureBoxIconContact_Click(sender, e);
+                    break;
+                case "tabGeolocation":
+                    pictureBoxIconGEO_Click(sender, e);
+                    break;
+                case "tabEMail":
+                    pictureBoxIconMail_Click(sender, e);
+                    break;
+                case "tabMMS":
+                    pictureBoxIconMMS_Click(sender, e);
+                    break;
+                case "tabOneTimePassword":
+                    pictureBoxIconInformation_Click(sender, e);
+                    break;
+                case "tabPhoneNumber":
+                    pictureBoxIconPhone_Click(sender, e);
+                    break;
+                case "tabSkypeCall":
+                    pictureBoxIconSkype_Click(sender, e);
+                    break;
+                case "tabSMS":
+                    pictureBoxIconSMS_Click(sender, e);
+                    break;
+                case "tabURL":
+                    pictureBoxIconURL_Click(sender, e);
+                    break;
+                case "tabWhatsAppMessage":
+                    pictureBoxIconWhatsApp_Click(sender, e);
+                    break;
+                case "tabWiFiSSID":
+                    pictureBoxIconWiFiSSID_Click(sender, e);
+                    break;
+                case "tabMSTeamsChat":
+                    pictureBoxIconMSTeams_Click(sender, e);
+                    break;
+            }
+        }
+
         /// <summary>
         /// Rebuilds the preview from every control on the form: payload from the active data tab,
         /// error correction, style, quiet zone, centre icon and frame. Every input handler calls
@@ -716,6 +785,155 @@ namespace QRCoderDemo
         private void tabControlQRCodeData_SelectedIndexChanged(object sender, EventArgs e)
         {
             RenderQrCode();
+        }
+
+        /// <summary>
+        /// Puts every data tab back, each in its first place, after a menu item left only one. The
+        /// tab that was shown is selected again, as inserting before it moves its index.
+        /// </summary>
+        private void buttonShowAllTabs_Click(object sender, EventArgs e)
+        {
+            TabPage[] dataTabs = { tabPlainText, tabBookmark, tabCalendarEvent, tabContactData, tabGeolocation, tabEMail, tabMMS,
+                                   tabOneTimePassword, tabPhoneNumber, tabSkypeCall, tabSMS, tabURL, tabWhatsAppMessage,
+                                   tabWiFiSSID, tabMSTeamsChat };
+            TabPage shownTab = tabControlQRCodeData.SelectedTab;
+            for (int i = 0; i < dataTabs.Length; i++)
+            {
+                if (!tabControlQRCodeData.TabPages.Contains(dataTabs[i]))
+                    tabControlQRCodeData.TabPages.Insert(i, dataTabs[i]);
+            }
+            tabControlQRCodeData.SelectTab(shownTab);
+        }
+
+        /// <summary>
+        /// Leaves only the given data tab. It is added and selected first, so the tab shown stays
+        /// selected while the others are removed.
+        /// </summary>
+        private void ShowOnlyDataTab(TabPage dataTab)
+        {
+            if (!tabControlQRCodeData.TabPages.Contains(dataTab))
+                tabControlQRCodeData.TabPages.Add(dataTab);
+            tabControlQRCodeData.SelectTab(dataTab);
+            foreach (TabPage tabPage in tabControlQRCodeData.TabPages.Cast<TabPage>().ToList())
+            {
+                if (tabPage != dataTab)
+                    tabControlQRCodeData.TabPages.Remove(tabPage);
+            }
+        }
+
+        private void toolStripMenuItemQRCodeDataPlainText_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabPlainText);
+        }
+
+        private void toolStripMenuItemQRCodeDataCalendarEvent_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabCalendarEvent);
+        }
+
+        private void toolStripMenuItemQRCodeDataContactData_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabContactData);
+        }
+
+        private void toolStripMenuItemQRCodeDataEMail_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabEMail);
+        }
+
+        private void toolStripMenuItemQRCodeDataMSTeamsChat_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabMSTeamsChat);
+        }
+
+        private void toolStripMenuItemQRCodeDataSkypeCall_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabSkypeCall);
+        }
+
+        private void toolStripMenuItemQRCodeDataWhatsAppMessage_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabWhatsAppMessage);
+        }
+
+        private void toolStripMenuItemQRCodeDataPhoneNumber_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabPhoneNumber);
+        }
+
+        private void toolStripMenuItemQRCodeDataMMSMessage_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabMMS);
+        }
+
+        private void toolStripMenuItemQRCodeDataSMSMessage_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabSMS);
+        }
+
+        private void toolStripMenuItemQRCodeDataBookmark_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabBookmark);
+        }
+
+        private void toolStripMenuItemQRCodeDataGEOLocation_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabGeolocation);
+        }
+
+        private void toolStripMenuItemQRCodeDataURLLink_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabURL);
+        }
+
+        private void toolStripMenuItemQRCodeDataWiFiSSID_Click(object sender, EventArgs e)
+        {
+            ShowOnlyDataTab(tabWiFiSSID);
+        }
+
+        private void qRCodeToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            tabControlQRCodes.SelectTab(tabPageQRCode);
+        }
+
+        private void qRCodeFrameToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
+        }
+
+        private void qRCodeFromFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabControlQRCodes.SelectTab(tabPageQRCodeFromFile);
+        }
+
+        private void qRCodeResultTextToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabControlToolsAndInformation.SelectTab(tabControlToolsAndInformationQRCodeResultText);
+        }
+
+        private void qRCodeFramesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabControlToolsAndInformation.SelectTab(tabControlToolsAndInformationQRCodeFrames);
+        }
+
+        private void qRCodeIconsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabControlToolsAndInformation.SelectTab(tabControlToolsAndInformationQRCodeIcons);
+        }
+
+        private void readSaveCopyQRCodeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabControlToolsAndInformation.SelectTab(tabControlToolsAndInformationReadSaveCopyQRCode);
+        }
+
+        private void testInformationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabControlToolsAndInformation.SelectTab(tabControlToolsAndInformationTestInformation);
+        }
+
+        private void exitQRCodeCreatorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace QRCoderDemo
 			this.menuStripMainMenu = new System.Windows.Forms.MenuStrip();
 			this.toolStripMenuItemQRCodeData = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItemQRCodeDataPlainText = new System.Windows.Forms.ToolStripMenuItem();
+			this.toolStripSeparator13 = new System.Windows.Forms.ToolStripSeparator();
 			this.toolStripMenuItemQRCodeDataCalendarEvent = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItemQRCodeDataContactData = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItemQRCodeDataEMail = new System.Windows.Forms.ToolStripMenuItem();
@@ -66,7 +67,6 @@ namespace QRCoderDemo
 			this.readSaveCopyQRCodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
 			this.testInformationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.toolStripSeparator13 = new System.Windows.Forms.ToolStripSeparator();
 			this.readQRCodeFromFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.readQRCodeFromCameraToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.labelApplicationTitle = new System.Windows.Forms.Label();
@@ -349,6 +349,7 @@ namespace QRCoderDemo
 			this.toolStripMenuItemQRCodeData.Text = "QR Code Data";
 			this.toolStripMenuItemQRCodeData.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.toolStripMenuItemQRCodeDataPlainText,
+				this.toolStripSeparator13,
 				this.toolStripMenuItemQRCodeDataCalendarEvent,
 				this.toolStripMenuItemQRCodeDataContactData,
 				this.toolStripMenuItemQRCodeDataEMail,
@@ -361,8 +362,7 @@ namespace QRCoderDemo
 				this.toolStripMenuItemQRCodeDataBookmark,
 				this.toolStripMenuItemQRCodeDataGEOLocation,
 				this.toolStripMenuItemQRCodeDataURLLink,
-				this.toolStripMenuItemQRCodeDataWiFiSSID,
-				this.toolStripSeparator13});
+				this.toolStripMenuItemQRCodeDataWiFiSSID});
 			this.toolStripMenuItemQRCodeDataPlainText.Text = "Plain Text";
 			this.toolStripMenuItemQRCodeDataCalendarEvent.Text = "Calendar Event";
 			this.toolStripMenuItemQRCodeDataContactData.Text = "Contact Data";
@@ -1578,6 +1578,29 @@ namespace QRCoderDemo
 			this.buttonClearSampleData.Location = new System.Drawing.Point(10, 43);
 			this.buttonClearSampleData.Size = new System.Drawing.Size(200, 27);
 			this.buttonClearSampleData.Text = "Clear Sample Data";
+			this.toolTip1.SetToolTip(this.pictureboxFrameNoFrame, "No Frame");
+			this.toolTip1.SetToolTip(this.pictureBoxCustomFrame, "Custom Frame");
+			this.toolTip1.SetToolTip(this.pictureboxFramePreviewTopBlue, "Scan Me Blue Top");
+			this.toolTip1.SetToolTip(this.pictureboxFramePreviewBottomBlue, "Scan Me Blue Bottom");
+			this.toolTip1.SetToolTip(this.pictureboxFramePreviewTopBlack, "Scan Me Black Top");
+			this.toolTip1.SetToolTip(this.pictureboxFramePreviewBottomBlack, "Scan Me Black Bottom");
+			this.toolTip1.SetToolTip(this.pictureboxFramePreviewCustomImageFrame, "Custom Image Frame");
+			this.toolTip1.SetToolTip(this.pictureBoxNoIcon, "No Icon");
+			this.toolTip1.SetToolTip(this.pictureBoxIconMail, "Mail");
+			this.toolTip1.SetToolTip(this.pictureBoxIconSkype, "Skype");
+			this.toolTip1.SetToolTip(this.pictureBoxIconMSTeams, "MS Teams");
+			this.toolTip1.SetToolTip(this.pictureBoxIconWhatsApp, "WhatsApp");
+			this.toolTip1.SetToolTip(this.pictureBoxIconInformation, "Information");
+			this.toolTip1.SetToolTip(this.pictureBoxIconURL, "URL");
+			this.toolTip1.SetToolTip(this.pictureBoxIconBookmark, "Bookmark");
+			this.toolTip1.SetToolTip(this.pictureBoxIconCalendar, "Calendar");
+			this.toolTip1.SetToolTip(this.pictureBoxIconPhone, "Phone");
+			this.toolTip1.SetToolTip(this.pictureBoxIconSMS, "SMS");
+			this.toolTip1.SetToolTip(this.pictureBoxIconMMS, "MMS");
+			this.toolTip1.SetToolTip(this.pictureBoxIconPlainText, "Plain Text");
+			this.toolTip1.SetToolTip(this.pictureBoxIconContact, "Contact");
+			this.toolTip1.SetToolTip(this.pictureBoxIconGEO, "Geolocation");
+			this.toolTip1.SetToolTip(this.pictureBoxIconWiFiSSID, "Wi-Fi SSID");
 			this.notifyIconQRCodeApp.Text = "QR Code Creator";
 			this.ClientSize = new System.Drawing.Size(1290, 782);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
@@ -1707,6 +1730,47 @@ namespace QRCoderDemo
 			this.textBoxMSTeamsChatUserID.TextChanged += new System.EventHandler(this.tabControlQRCodeData_SelectedIndexChanged);
 			this.textBoxMSTeamsChatTopic.TextChanged += new System.EventHandler(this.tabControlQRCodeData_SelectedIndexChanged);
 			this.textBoxMSTeamsChatMessage.TextChanged += new System.EventHandler(this.tabControlQRCodeData_SelectedIndexChanged);
+			this.pictureBoxIconWiFiSSID.Click += new System.EventHandler(this.pictureBoxIconWiFiSSID_Click);
+			this.btnDefaultIconForSelection.Click += new System.EventHandler(this.btnDefaultIconForSelection_Click);
+			this.buttonClearQRCodeFromFile.Click += new System.EventHandler(this.buttonClearQRCodeFromFile_Click);
+			this.buttonShowAllTabs.Click += new System.EventHandler(this.buttonShowAllTabs_Click);
+			this.toolStripMenuItemQRCodeDataPlainText.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataPlainText_Click);
+			this.toolStripMenuItemQRCodeDataCalendarEvent.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataCalendarEvent_Click);
+			this.toolStripMenuItemQRCodeDataContactData.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataContactData_Click);
+			this.toolStripMenuItemQRCodeDataEMail.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataEMail_Click);
+			this.toolStripMenuItemQRCodeDataMSTeamsChat.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataMSTeamsChat_Click);
+			this.toolStripMenuItemQRCodeDataSkypeCall.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataSkypeCall_Click);
+			this.toolStripMenuItemQRCodeDataWhatsAppMessage.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataWhatsAppMessage_Click);
+			this.toolStripMenuItemQRCodeDataPhoneNumber.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataPhoneNumber_Click);
+			this.toolStripMenuItemQRCodeDataMMSMessage.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataMMSMessage_Click);
+			this.toolStripMenuItemQRCodeDataSMSMessage.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataSMSMessage_Click);
+			this.toolStripMenuItemQRCodeDataBookmark.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataBookmark_Click);
+			this.toolStripMenuItemQRCodeDataGEOLocation.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataGEOLocation_Click);
+			this.toolStripMenuItemQRCodeDataURLLink.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataURLLink_Click);
+			this.toolStripMenuItemQRCodeDataWiFiSSID.Click += new System.EventHandler(this.toolStripMenuItemQRCodeDataWiFiSSID_Click);
+			this.qRCodeToolStripMenuItem1.Click += new System.EventHandler(this.qRCodeToolStripMenuItem1_Click);
+			this.qRCodeFrameToolStripMenuItem1.Click += new System.EventHandler(this.qRCodeFrameToolStripMenuItem1_Click);
+			this.qRCodeFromFileToolStripMenuItem.Click += new System.EventHandler(this.qRCodeFromFileToolStripMenuItem_Click);
+			this.qRCodeResultTextToolStripMenuItem.Click += new System.EventHandler(this.qRCodeResultTextToolStripMenuItem_Click);
+			this.qRCodeFramesToolStripMenuItem.Click += new System.EventHandler(this.qRCodeFramesToolStripMenuItem_Click);
+			this.qRCodeIconsToolStripMenuItem.Click += new System.EventHandler(this.qRCodeIconsToolStripMenuItem_Click);
+			this.readSaveCopyQRCodeToolStripMenuItem.Click += new System.EventHandler(this.readSaveCopyQRCodeToolStripMenuItem_Click);
+			this.testInformationToolStripMenuItem.Click += new System.EventHandler(this.testInformationToolStripMenuItem_Click);
+			this.exitQRCodeCreatorToolStripMenuItem.Click += new System.EventHandler(this.exitQRCodeCreatorToolStripMenuItem_Click);
+			this.readQRCodeToolStripMenuItem.Click += new System.EventHandler(this.buttonReadQRCodeFromFile_Click);
+			this.toolStripMenuItem2.Click += new System.EventHandler(this.buttonReadQRCodeFromCamera_Click);
+			this.saveQRCodeToolStripMenuItem1.Click += new System.EventHandler(this.buttonSaveQRCode_Click);
+			this.saveQRCodeInFrameToolStripMenuItem.Click += new System.EventHandler(this.buttonSaveQRCodeInFrame_Click);
+			this.copyQRCodeToClipboardToolStripMenuItem.Click += new System.EventHandler(this.buttonCopyQRCodeToClipboard_Click);
+			this.noFrameToolStripMenuItem.Click += new System.EventHandler(this.pictureboxFrameNoFrame_Click);
+			this.customFrameToolStripMenuItem.Click += new System.EventHandler(this.pictureBoxCustomFrame_Click);
+			this.blueScanMeTopToolStripMenuItem.Click += new System.EventHandler(this.pictureboxFramePreviewTopBlue_Click);
+			this.blueScanMeBottomToolStripMenuItem.Click += new System.EventHandler(this.pictureboxFramePreviewBottomBlue_Click);
+			this.blackScanMeTopToolStripMenuItem.Click += new System.EventHandler(this.pictureboxFramePreviewTopBlack_Click);
+			this.blackScanMeBottomToolStripMenuItem.Click += new System.EventHandler(this.pictureboxFramePreviewBottomBlack_Click);
+			this.imageFrameToolStripMenuItem.Click += new System.EventHandler(this.pictureboxFramePreviewCustomImageFrame_Click);
+			this.populateSampleDataToolStripMenuItem.Click += new System.EventHandler(this.buttonPopulateSampleDate_Click);
+			this.clearDataToolStripMenuItem.Click += new System.EventHandler(this.buttonClearSampleData_Click);
 			this.comboBoxWiFiSSIDAuthenticationMode.SelectedIndexChanged += new System.EventHandler(this.tabControlQRCodeData_SelectedIndexChanged);
 			this.checkBoxWiFiSSIDHiddenSSID.CheckedChanged += new System.EventHandler(this.tabControlQRCodeData_SelectedIndexChanged);
 			this.ResumeLayout(false);

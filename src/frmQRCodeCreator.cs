@@ -456,6 +456,17 @@ namespace QRCoderDemo
 		}
 
 		/// <summary>
+		/// Clears the image read from a file and its text. Nothing is left to clear after that, so
+		/// the button disables itself until the next read.
+		/// </summary>
+		private void buttonClearQRCodeFromFile_Click(object sender, EventArgs e)
+		{
+			pictureBoxQRCodeFromFile.Image = null;
+			richtextBoxQRCodeFromFIle.Text = "";
+			buttonClearQRCodeFromFile.Enabled = false;
+		}
+
+		/// <summary>
 		/// Each click opens a new, separate camera window that is not modal. Several can be open at
 		/// once, and this form keeps no reference to them.
 		/// </summary>
