@@ -3,20 +3,17 @@ using Xunit;
 
 namespace QRCoderDemo.Tests
 {
-    public class StartTests
+    public class StartTests : WindowTest
     {
         [Fact]
         public void WindowStartsAndEncodesTypedText()
         {
-            using (var form = Window.Open())
-            {
-                Assert.EndsWith("- V1.0.0", form.Get<ToolStripStatusLabel>("toolStripStatusLabelVersion").Text);
+            Assert.EndsWith("- V1.0.0", form.Get<ToolStripStatusLabel>("toolStripStatusLabelVersion").Text);
 
-                form.Get<TextBox>("textBoxQRCode").Text = "Hello QR";
+            form.Get<TextBox>("textBoxQRCode").Text = "Hello QR";
 
-                Assert.Equal("Hello QR", form.Get<TextBox>("textboxPayload").Text);
-                Assert.Equal("Hello QR", Window.Decode(form.Get<PictureBox>("pictureBoxQRCode").BackgroundImage));
-            }
+            Assert.Equal("Hello QR", form.Payload());
+            Assert.Equal("Hello QR", Window.Decode(form.Preview()));
         }
     }
 }
