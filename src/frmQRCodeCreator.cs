@@ -514,11 +514,11 @@ namespace QRCoderDemo
 			textBoxWhatsAppMessageRecipient.Text = "";
 			textBoxWhatsAppMessageMessage.Text = "";
 		   
-			// Setting Text clears the shown value of these country code boxes. Whether the
-			// selected item also changes depends on each box's drop-down style.
-			comboBoxPhoneNumberCountryCode.Text = "";
-			comboBoxMMSToCountryCode.Text = "";
-			comboBoxSMSToCountryCode.Text = "";
+			// Clearing the selection also clears the shown value of these country code boxes,
+			// so choosing or setting any country afterwards joins its code again.
+			comboBoxPhoneNumberCountryCode.SelectedIndex = -1;
+			comboBoxMMSToCountryCode.SelectedIndex = -1;
+			comboBoxSMSToCountryCode.SelectedIndex = -1;
 			comboBoxContactDataCountry.Text = "";
 
 			// Assigning an empty string to a DateTimePicker's Text is handled by the control

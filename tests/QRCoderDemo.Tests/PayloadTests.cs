@@ -28,11 +28,11 @@ namespace QRCoderDemo.Tests
         [InlineData("tabContactData", "BDAY:19990701\r\nADR:,,123 Any Street,Any City,Minnesota,54321,United States\r\n")]
         [InlineData("tabGeolocation", "geo:51.26118,6.6717")]
         [InlineData("tabEMail", "mailto:jack.smith@abccompany.com?subject=Look%20at%20this%21&body=Hi%20Jack%2C%20have%20a%20look%20at%20this%20QRCode%20Creator%21")]
-        [InlineData("tabMMS", "9995551234?body=Hi%20Jack%2C%20have%20a%20look%20at%20this%20QRCode%20creator%21")]
+        [InlineData("tabMMS", "+19995551234?body=Hi%20Jack%2C%20have%20a%20look%20at%20this%20QRCode%20creator%21")]
         [InlineData("tabOneTimePassword", "otpauth://totp/Google:test%40google.com?secret=pwq65q55&issuer=Google")]
-        [InlineData("tabPhoneNumber", "9995551234")]
+        [InlineData("tabPhoneNumber", "tel:+19995551234")]
         [InlineData("tabSkypeCall", "skype:jack.smith?call")]
-        [InlineData("tabSMS", "9995551234?body=Hi%20Jack%2C%20have%20a%20look%20at%20this%20QRCode%20Creator%21")]
+        [InlineData("tabSMS", "+19995551234?body=Hi%20Jack%2C%20have%20a%20look%20at%20this%20QRCode%20Creator%21")]
         [InlineData("tabURL", "https://www.qrstudio-vendor.example")]
         [InlineData("tabWhatsAppMessage", "https://wa.me/19995551234?text=Hi%20Jack%2C%20what%20do%20you%20think%20about%20QR%20codes%3F")]
         [InlineData("tabWiFiSSID", "WIFI:T:WPA2;S:My-WiFis-Name;P:s3cr3t-p4ssw0rd;;")]
@@ -52,8 +52,12 @@ namespace QRCoderDemo.Tests
         public void NumberJoinsTheCountryCode(string tab, string countryCode, string number, string output, string scheme)
         {
             ShowTab(tab);
-            form.Get<ComboBox>(countryCode).Text = "Germany - +49";
             form.Get<TextBox>(number).Text = "5551234";
+            form.Get<ComboBox>(countryCode).SelectedItem = "United States - +1";
+
+            Assert.Equal("+15551234", form.Get<TextBox>(output).Text);
+
+            form.Get<ComboBox>(countryCode).Text = "Germany - +49";
 
             Assert.Equal("+495551234", form.Get<TextBox>(output).Text);
             Assert.StartsWith(scheme + "+495551234", ShownPayload());
@@ -81,8 +85,8 @@ namespace QRCoderDemo.Tests
         [Theory]
         [InlineData("tabEMail", "comboBoxEmailEncoding", 1, "SMTP:jack.smith@abccompany.com:Look at this!:Hi Jack, have a look at this QRCode Creator!")]
         [InlineData("tabEMail", "comboBoxEmailEncoding", 2, @"MATMSG:TO:jack.smith@abccompany.com;SUB:Look at this!;BODY:Hi Jack\, have a look at this QRCode Creator!;;")]
-        [InlineData("tabSMS", "comboBoxSMSEncoding", 1, "SMSTO:9995551234:Hi Jack, have a look at this QRCode Creator!")]
-        [InlineData("tabSMS", "comboBoxSMSEncoding", 2, "sms:9995551234;body=Hi%20Jack%2C%20have%20a%20look%20at%20this%20QRCode%20Creator%21")]
+        [InlineData("tabSMS", "comboBoxSMSEncoding", 1, "SMSTO:+19995551234:Hi Jack, have a look at this QRCode Creator!")]
+        [InlineData("tabSMS", "comboBoxSMSEncoding", 2, "sms:+19995551234;body=Hi%20Jack%2C%20have%20a%20look%20at%20this%20QRCode%20Creator%21")]
         [InlineData("tabMMS", "comboBoxMMSEncoding", 1, "mmsto:+19995551234?subject=Hi%20Jack%2C%20have%20a%20look%20at%20this%20QRCode%20creator%21")]
         public void MessageEncodings(string tab, string encodingBox, int encoding, string expected)
         {
