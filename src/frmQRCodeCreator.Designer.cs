@@ -1357,7 +1357,7 @@ namespace QRCoderDemo
 			this.labelPreviewSecondaryColor.Visible = false;
 			this.panelPreviewSecondaryColor.Location = new System.Drawing.Point(150, 82);
 			this.panelPreviewSecondaryColor.Size = new System.Drawing.Size(40, 22);
-			this.panelPreviewSecondaryColor.BackColor = System.Drawing.Color.DarkBlue;
+			this.panelPreviewSecondaryColor.BackColor = System.Drawing.Color.White;
 			this.panelPreviewSecondaryColor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panelPreviewSecondaryColor.Visible = false;
 			this.lableiconBorderColor.Location = new System.Drawing.Point(8, 115);

@@ -38,12 +38,14 @@ namespace QRCoderDemo.Tests
         {
             // 30 characters need a 25-module code at L but a 29-module code at Q; the quiet zone
             // adds 8 modules and each module is 20 pixels.
-            form.Get<TextBox>("textBoxQRCode").Text = new string('A', 29) + "!";
+            string text = new string('A', 29) + "!";
+            form.Get<TextBox>("textBoxQRCode").Text = text;
             Assert.Equal(660, form.Preview().Width);
 
             form.Get<ComboBox>("comboBoxStyle").SelectedIndex = 1;
 
             Assert.Equal(740, form.Preview().Width);
+            Assert.Equal(text, Window.Decode(form.Preview()));
             Assert.False(form.Get<GroupBox>("groupboxIcon").Visible);
             Assert.True(form.Get<Panel>("panelPreviewSecondaryColor").Visible);
         }
