@@ -263,13 +263,6 @@ namespace QRCoderDemo
                 }
             }
             Global.whichFrame = "Custom Image Frame";
-            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewCustomImageFrame.Image.Width, pictureboxFramePreviewCustomImageFrame.Image.Height);
-            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewCustomImageFrame.Image.Width, pictureboxFramePreviewCustomImageFrame.Image.Height, PixelFormat.Format32bppArgb);
-            Graphics g1 = Graphics.FromImage(btmp1);
-            g1.DrawImage(pictureboxFramePreviewCustomImageFrame.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewCustomImageFrame.Image.Width, pictureboxFramePreviewCustomImageFrame.Image.Height), GraphicsUnit.Pixel);
-            g1.Save();
-            pictureboxQRCodeFrame.Image = btmp1;
-            pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewCustomImageFrame.Image.Width - 300, pictureboxFramePreviewCustomImageFrame.Image.Height - 300);
             Bitmap tb = new Bitmap(pictureboxFramePreviewCustomImageFrame.Image);
             Graphics g = Graphics.FromImage(tb);

@@ -15,6 +15,7 @@ namespace QRCoderDemo
     {
         private readonly FilterInfoCollection filterInfoCollection;
         private VideoCaptureDevice videoCaptureDevice;
+        private readonly BarcodeReader barcodeReader = new BarcodeReader();
 
         public frmQRCodeFromWebCamera()
         {
@@ -44,7 +45,7 @@ namespace QRCoderDemo
         {
             // The device reuses its frame once this handler returns, so a copy is kept.
             Bitmap frame = (Bitmap)eventArgs.Frame.Clone();
-            Result result = new BarcodeReader().Decode(frame);
+            Result result = barcodeReader.Decode(frame);
             BeginInvoke(new Action(() =>
             {
                 Image previous = pictureBoxCamera.Image;

@@ -41,8 +41,6 @@ namespace AForge.Video.DirectShow
                 filters.Add(new FilterInfo(Path.GetFullPath(image)));
         }
 
-        public int Count => filters.Count;
-
         public FilterInfo this[int index] => filters[index];
 
         public IEnumerator GetEnumerator() => filters.GetEnumerator();
