@@ -48,8 +48,10 @@ namespace QRCoderDemo
                                     GraphicsUnit.Pixel);
 
                     g0.Save();
+                    g0.Dispose();
                     // The resized bitmap is kept in the hidden preview box so the clipboard code
                     // below always reads from one place.
+                    pictureBoxResizeToSave.Image?.Dispose();
                     pictureBoxResizeToSave.Image = bitmap0;
                     pictureBoxResizeToSave.SizeMode = PictureBoxSizeMode.Zoom;
 
@@ -69,6 +71,8 @@ namespace QRCoderDemo
                                    GraphicsUnit.Pixel);
 
                     g1.Save();
+                    g1.Dispose();
+                    pictureBoxResizeToSave.Image?.Dispose();
                     pictureBoxResizeToSave.Image = bitmap1;
                     pictureBoxResizeToSave.SizeMode = PictureBoxSizeMode.Zoom;
 
@@ -198,6 +202,7 @@ namespace QRCoderDemo
                             GraphicsUnit.Pixel);
 
             g.Save();
+            g.Dispose();
             pictureBoxResizeToSave.Image = bitmap;
             pictureBoxResizeToSave.SizeMode = PictureBoxSizeMode.Zoom;
 
@@ -269,6 +274,7 @@ namespace QRCoderDemo
                            GraphicsUnit.Pixel);
 
             g.Save();
+            g.Dispose();
             pictureBoxResizeToSave.Image = bitmap;
             pictureBoxResizeToSave.SizeMode = PictureBoxSizeMode.Zoom;
 

@@ -96,6 +96,8 @@ namespace QRCoderDemo
             Graphics g1 = Graphics.FromImage(btmp1);
             g1.DrawImage(pictureBoxCustomFrame.Image, srcRect0, new RectangleF(0, 0, pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
+            g1.Dispose();
+            pictureboxQRCodeFrame.Image?.Dispose();
             pictureboxQRCodeFrame.Image = btmp1;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             // Second pass: draws the code into a rectangle inset 150 pixels from every edge of the
@@ -106,7 +108,9 @@ namespace QRCoderDemo
             Graphics g = Graphics.FromImage(tb);
             g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
+            g.Dispose();
             pictureboxQRCodeFrame.Image = tb;
+            btmp1.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             // Only one frame choice should show a selection, so the custom image frame preview is
@@ -127,6 +131,8 @@ namespace QRCoderDemo
             Graphics g = Graphics.FromImage(tb);
             g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
+            g.Dispose();
+            pictureboxQRCodeFrame.Image?.Dispose();
             pictureboxQRCodeFrame.Image = tb;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             // Returns both custom frame pickers to their initial images, so neither still looks
@@ -150,6 +156,8 @@ namespace QRCoderDemo
             Graphics g1 = Graphics.FromImage(btmp1);
             g1.DrawImage(pictureboxFramePreviewBottomBlue.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
+            g1.Dispose();
+            pictureboxQRCodeFrame.Image?.Dispose();
             pictureboxQRCodeFrame.Image = btmp1;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewBottomBlue.Image.Width - 300, pictureboxFramePreviewBottomBlue.Image.Height - 300);
@@ -157,7 +165,9 @@ namespace QRCoderDemo
             Graphics g = Graphics.FromImage(tb);
             g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
+            g.Dispose();
             pictureboxQRCodeFrame.Image = tb;
+            btmp1.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             // Switches to the frame tab so the composited result can be seen at once.
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
@@ -176,6 +186,8 @@ namespace QRCoderDemo
             Graphics g1 = Graphics.FromImage(btmp1);
             g1.DrawImage(pictureboxFramePreviewBottomBlack.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
+            g1.Dispose();
+            pictureboxQRCodeFrame.Image?.Dispose();
             pictureboxQRCodeFrame.Image = btmp1;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewBottomBlack.Image.Width - 300, pictureboxFramePreviewBottomBlack.Image.Height - 300);
@@ -183,7 +195,9 @@ namespace QRCoderDemo
             Graphics g = Graphics.FromImage(tb);
             g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
+            g.Dispose();
             pictureboxQRCodeFrame.Image = tb;
+            btmp1.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
@@ -200,6 +214,8 @@ namespace QRCoderDemo
             Graphics g1 = Graphics.FromImage(btmp1);
             g1.DrawImage(pictureboxFramePreviewTopBlue.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
+            g1.Dispose();
+            pictureboxQRCodeFrame.Image?.Dispose();
             pictureboxQRCodeFrame.Image = btmp1;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewTopBlue.Image.Width - 300, pictureboxFramePreviewTopBlue.Image.Height - 300);
@@ -207,7 +223,9 @@ namespace QRCoderDemo
             Graphics g = Graphics.FromImage(tb);
             g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
+            g.Dispose();
             pictureboxQRCodeFrame.Image = tb;
+            btmp1.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
@@ -224,6 +242,8 @@ namespace QRCoderDemo
             Graphics g1 = Graphics.FromImage(btmp1);
             g1.DrawImage(pictureboxFramePreviewTopBlack.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
+            g1.Dispose();
+            pictureboxQRCodeFrame.Image?.Dispose();
             pictureboxQRCodeFrame.Image = btmp1;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewTopBlack.Image.Width - 300, pictureboxFramePreviewTopBlack.Image.Height - 300);
@@ -231,7 +251,9 @@ namespace QRCoderDemo
             Graphics g = Graphics.FromImage(tb);
             g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
+            g.Dispose();
             pictureboxQRCodeFrame.Image = tb;
+            btmp1.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
@@ -268,6 +290,8 @@ namespace QRCoderDemo
             Graphics g = Graphics.FromImage(tb);
             g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
+            g.Dispose();
+            pictureboxQRCodeFrame.Image?.Dispose();
             pictureboxQRCodeFrame.Image = tb;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
@@ -308,6 +332,7 @@ namespace QRCoderDemo
         private void pictureBoxIconContact_Click(object sender, EventArgs e)
         {
             IconName = "Contact";
+            iconPath.Text = "";
             if (iconSize.Value == 0)
             {
                 iconSize.Value = 15;
@@ -319,6 +344,7 @@ namespace QRCoderDemo
         private void pictureBoxIconGEO_Click(object sender, EventArgs e)
         {
             IconName = "GEO";
+            iconPath.Text = "";
             if (iconSize.Value == 0)
             {
                 iconSize.Value = 15;
@@ -676,29 +702,46 @@ namespace QRCoderDemo
                 QRCodeIcon = GetIconBitmap();
             }
 
-            switch (Number)
+            // The code image that this render replaces is released once the new one is shown.
+            Image previousCode = pictureBoxQRCode.BackgroundImage;
+            try
             {
-                case 0: // Standard
-                        // The standard renderer draws 20 pixels per module. It also takes the icon
-                        // size, icon border size and icon border colour from the form.
+                switch (Number)
+                {
+                    case 0: // Standard
+                            // The standard renderer draws 20 pixels per module. It also takes the icon
+                            // size, icon border size and icon border colour from the form.
+                            using (QRCodeGenerator g = new QRCodeGenerator())
+                                using (QRCodeData d = g.CreateQrCode(payload, eccLevel, false, false))
+                                    using (QRCode q = new QRCode(d))
+                                        pictureBoxQRCode.BackgroundImage = q.GetGraphic(
+                                            20, GetPrimaryColor(), GetBackgroundColor(),
+                                            QRCodeIcon, (int)iconSize.Value, (int)iconBorderSize.Value,
+                                             DrawQuietZones, GetIconBorderColor());
+                        break;
+                    case 1: // Art
+                        // The art style always encodes at ECC level Q, whatever the ECC combo shows.
+                        // It is drawn without a centre icon, so the icon settings have no effect in
+                        // this style.
                         using (QRCodeGenerator g = new QRCodeGenerator())
-                            using (QRCodeData d = g.CreateQrCode(payload, eccLevel, false, false))
-                                using (QRCode q = new QRCode(d))
-                                    pictureBoxQRCode.BackgroundImage = q.GetGraphic(
-                                        20, GetPrimaryColor(), GetBackgroundColor(),
-                                        QRCodeIcon, (int)iconSize.Value, (int)iconBorderSize.Value,
-                                         DrawQuietZones, GetIconBorderColor());
-                    break;
-                case 1: // Art
-                    // The art style always encodes at ECC level Q, whatever the ECC combo shows.
-                    // It is drawn without a centre icon, so the icon settings have no effect in
-                    // this style.
-                    using (QRCodeGenerator g = new QRCodeGenerator())
-                        using (QRCodeData d = g.CreateQrCode(payload, QRCodeGenerator.ECCLevel.Q, false, false))
-                            using (ArtQRCode q = new ArtQRCode(d))
-                                pictureBoxQRCode.BackgroundImage = q.GetGraphic(20, GetPrimaryColor(), GetSecondaryColor(), GetBackgroundColor(), null, 1, DrawQuietZones);
-                    break;
+                            using (QRCodeData d = g.CreateQrCode(payload, QRCodeGenerator.ECCLevel.Q, false, false))
+                                using (ArtQRCode q = new ArtQRCode(d))
+                                    pictureBoxQRCode.BackgroundImage = q.GetGraphic(20, GetPrimaryColor(), GetSecondaryColor(), GetBackgroundColor(), null, 1, DrawQuietZones);
+                        break;
+                }
             }
+            catch (QRCoder.Exceptions.DataTooLongException exception)
+            {
+                // Text beyond what a code holds at this level keeps the last code shown, and the
+                // payload box says why.
+                textboxPayload.Text = exception.Message;
+                return;
+            }
+            if (previousCode != pictureBoxQRCode.BackgroundImage)
+                previousCode?.Dispose();
+            // An icon loaded from a file is read again on the next render, so this copy is released.
+            if (IconName == "")
+                QRCodeIcon?.Dispose();
 
             // The frame handlers composite the current BackgroundImage, so they must run after the
             // code image is generated above. Running them earlier would frame the previous image.

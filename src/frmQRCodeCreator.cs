@@ -398,24 +398,37 @@ namespace QRCoderDemo
 					// Use FileShare.Delete so that we don't lock the file if we need to overwrite it
 					Stream fs = File.Open(ofd.FileName, FileMode.Open, FileAccess.Read, FileShare.Delete);
 
-					// The image is built from the open stream before the stream is closed, so the
-					// picture box holds the only reference to the decoded image from here on.
-					pictureBoxQRCodeFromFile.Image = Image.FromStream(fs);
-
-					fs.Close();
+					// The picture box gets a copy of the decoded image, which needs no stream, so the
+					// stream can be closed. A file that is not a readable image leaves the form as
+					// it was.
+					try
+					{
+						using (Image image = Image.FromStream(fs))
+						{
+							pictureBoxQRCodeFromFile.Image?.Dispose();
+							pictureBoxQRCodeFromFile.Image = new Bitmap(image);
+						}
+					}
+					catch (ArgumentException)
+					{
+						MessageBox.Show("This file is not a readable image.", ofd.Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						return;
+					}
+					finally
+					{
+						fs.Close();
+					}
 
 					sFileName = ofd.FileName;
 
 					Bitmap reverseQRCode = null;
 
-					// The cast uses "as", so a loaded image that is not a Bitmap gives null here
-					// rather than an exception, and that null is what gets passed to the decoder.
+					// The picture box holds the Bitmap copy made above, so the cast gives that copy.
 					reverseQRCode = pictureBoxQRCodeFromFile.Image as Bitmap;
 
 					var reader = new BarcodeReader();
 					// When no QR code is found in the image, Decode returns null. The ToString
-					// call inside the try block then throws, and the catch below swallows that
-					// exception.
+					// call inside the try block then throws, and the catch below says so.
 					Result result = reader.Decode(reverseQRCode);
 
 					try
@@ -424,9 +437,7 @@ namespace QRCoderDemo
 						// that case the result box is left as it was and is not updated.
 						string validateQRCodePayload = result.ToString().Trim();
 
-						// The result text is only replaced when a non-empty payload was read.
-						// After a failed read, the text from the previous successful read can stay
-						// on screen next to the newly loaded image.
+						// The result text is only replaced here when a non-empty payload was read.
 						if (validateQRCodePayload != "")
 						{
 							// The width and height shown are those of the loaded image in pixels,
@@ -440,7 +451,9 @@ namespace QRCoderDemo
 					}
 					catch (Exception)
 					{
-						/* We catch the exception as we don't do anything since this is reading a malformed QR Code */
+						// No QR code was read, so the text of an earlier file does not stay next to
+						// this image.
+						richtextBoxQRCodeFromFIle.Text = "QR Code File Name: " + sFileName + "\r\n\r\nNo QR code was found in this image.";
 					}
 
 					// This runs whether or not decoding succeeded, because an image has been

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -24,8 +25,12 @@ namespace QRCoderDemo.Tests
         private void AssertFramedCodeFollowsChanges()
         {
             Assert.Equal("Framed", Window.Decode(FramePreview()));
+            Image code = form.Preview(), framed = FramePreview();
             form.Get<TextBox>("textBoxQRCode").Text = "Reframed";
             Assert.Equal("Reframed", Window.Decode(FramePreview()));
+            // The images that the change replaced are released.
+            Assert.Throws<ArgumentException>(() => code.Width);
+            Assert.Throws<ArgumentException>(() => framed.Width);
             Assert.Same(form.Get<TabPage>("tabPageQRCodeFrame"), form.Get<TabControl>("tabControlQRCodes").SelectedTab);
         }
 
@@ -53,8 +58,10 @@ namespace QRCoderDemo.Tests
 
             Assert.Equal(Color.White.ToArgb(), FramePreview().GetPixel(10, 10).ToArgb());
             Assert.Equal("Framed", Window.Decode(FramePreview()));
+            Image framed = FramePreview();
             form.Get<TextBox>("textBoxQRCode").Text = "Reframed";
             Assert.Equal("Reframed", Window.Decode(FramePreview()));
+            Assert.Throws<ArgumentException>(() => framed.Width);
         }
 
         [Fact]

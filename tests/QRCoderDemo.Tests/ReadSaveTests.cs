@@ -80,12 +80,23 @@ namespace QRCoderDemo.Tests
             Assert.Contains("QR Code Image Width: 290", result.Text);
             Assert.True(form.Get<Button>("buttonClearQRCodeFromFile").Enabled);
 
-            string text = result.Text;
-            Window.AnswerFile(Window.PlainImage(Color.White, 100));
+            string plain = Window.PlainImage(Color.White, 100);
+            Window.AnswerFile(plain);
             form.Press("buttonReadQRCodeFromFile");
 
-            Assert.Equal(text, result.Text);
+            Assert.Equal("QR Code File Name: " + plain + "\r\n\r\nNo QR code was found in this image.", result.Text);
             Assert.Equal(100, form.Get<PictureBox>("pictureBoxQRCodeFromFile").Image.Width);
+
+            // A file that is not an image is refused with a message, and the form stays as it was.
+            string notAnImage = Window.TempPath(".png"), message = null;
+            File.WriteAllText(notAnImage, "not an image");
+            Window.AnswerFile(notAnImage, then: box => { message = box.Text; box.Close(); });
+            form.Press("buttonReadQRCodeFromFile");
+
+            Assert.Equal("Read QR Code From File", message);
+            Assert.StartsWith("QR Code File Name: " + plain, result.Text);
+            Assert.Equal(100, form.Get<PictureBox>("pictureBoxQRCodeFromFile").Image.Width);
+            File.Open(notAnImage, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
 
             form.Press("buttonClearQRCodeFromFile");
 

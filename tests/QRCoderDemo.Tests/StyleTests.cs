@@ -34,6 +34,18 @@ namespace QRCoderDemo.Tests
         }
 
         [Fact]
+        public void TextBeyondTheCapacityOfTheLevelIsRefused()
+        {
+            form.Get<ComboBox>("comboBoxECC").SelectedIndex = 3;
+
+            form.Get<TextBox>("textBoxQRCode").Text = new string('a', 1300);
+
+            // The message takes the payload's place, and the last code that fitted stays.
+            Assert.StartsWith("The given payload exceeds the maximum size", form.Payload());
+            Assert.Equal("H", DecodedEccLevel());
+        }
+
+        [Fact]
         public void ArtStyleEncodesAtQWithoutIcon()
         {
             // 30 characters need a 25-module code at L but a 29-module code at Q; the quiet zone

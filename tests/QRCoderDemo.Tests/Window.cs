@@ -79,8 +79,11 @@ namespace QRCoderDemo.Tests
             timer.Start();
         }
 
-        /// <summary>Types the path into a file dialog, picks the file type, and presses Open or Save.</summary>
-        public static void AnswerFile(string path, int fileType = 0)
+        /// <summary>
+        /// Types the path into a file dialog, picks the file type, and presses Open or Save; then
+        /// answers the modal window that follows, if asked to.
+        /// </summary>
+        public static void AnswerFile(string path, int fileType = 0, Action<Form> then = null)
         {
             Answer(dialog =>
             {
@@ -90,6 +93,8 @@ namespace QRCoderDemo.Tests
                     combos.First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDownList).SelectedIndex = fileType;
                 combos.First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                if (then != null)
+                    Answer(then);
             });
         }
 
