@@ -1617,7 +1617,7 @@ namespace QRCoderDemo
 				this.tabControlToolsAndInformation});
 			this.MainMenuStrip = this.menuStripMainMenu;
 			this.Text = "QR Code Creator";
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.frmQRCodeCreator_Load);
 			this.buttonGenerate.Click += new System.EventHandler(this.buttonGenerate_Click);
 			this.buttonPopulateSampleDate.Click += new System.EventHandler(this.buttonPopulateSampleDate_Click);
 			this.buttonClearSampleData.Click += new System.EventHandler(this.buttonClearSampleData_Click);
@@ -1646,7 +1646,7 @@ namespace QRCoderDemo
 			this.comboBoxPhoneNumberCountryCode.SelectedIndexChanged += new System.EventHandler(this.comboBoxPhoneNumberCountryCode_SelectedIndexChanged);
 			this.comboBoxSMSToCountryCode.SelectedIndexChanged += new System.EventHandler(this.comboBoxSMSToCountryCode_SelectedIndexChanged);
 			this.comboBoxMMSToCountryCode.SelectedIndexChanged += new System.EventHandler(this.comboBoxMMSToCountryCode_SelectedIndexChanged);
-			this.comboBoxContactDataCountry.TextChanged += new System.EventHandler(this.textBoxContactDataCountry_TextChanged);
+			this.comboBoxContactDataCountry.TextChanged += new System.EventHandler(this.comboBoxContactDataCountry_TextChanged);
 			this.comboBoxPhoneNumberCountryCode.TextChanged += new System.EventHandler(this.comboBoxPhoneNumberCountryCode_SelectedIndexChanged);
 			this.comboBoxSMSToCountryCode.TextChanged += new System.EventHandler(this.comboBoxSMSToCountryCode_SelectedIndexChanged);
 			this.comboBoxMMSToCountryCode.TextChanged += new System.EventHandler(this.comboBoxMMSToCountryCode_SelectedIndexChanged);
@@ -1657,7 +1657,7 @@ namespace QRCoderDemo
 			this.dateTimePickerCalendarEventStartTime.ValueChanged += new System.EventHandler(this.dateTimePickerCalendarEventStartTime_ValueChanged);
 			this.dateTimePickerCalendarEventEndDate.ValueChanged += new System.EventHandler(this.dateTimePickerCalendarEventEndDate_ValueChanged);
 			this.dateTimePickerCalendarEventEndTime.ValueChanged += new System.EventHandler(this.dateTimePickerCalendarEventEndTime_ValueChanged);
-			this.dateTimePickerContactDataBirthday.ValueChanged += new System.EventHandler(this.textBoxContactDataBirthday_TextChanged);
+			this.dateTimePickerContactDataBirthday.ValueChanged += new System.EventHandler(this.dateTimePickerContactDataBirthday_ValueChanged);
 			this.iconSize.ValueChanged += new System.EventHandler(this.iconSize_ValueChanged);
 			this.iconBorderSize.ValueChanged += new System.EventHandler(this.iconBorderSize_ValueChanged);
 			this.iconBorderSize.Enter += new System.EventHandler(this.iconBorderSize_Enter);
@@ -1688,8 +1688,8 @@ namespace QRCoderDemo
 			this.pictureBoxIconContact.Click += new System.EventHandler(this.pictureBoxIconContact_Click);
 			this.pictureBoxIconGEO.Click += new System.EventHandler(this.pictureBoxIconGEO_Click);
 			this.tabControlQRCodeData.SelectedIndexChanged += new System.EventHandler(this.tabControlQRCodeData_SelectedIndexChanged);
-			this.textBoxQRCode.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
-			this.iconPath.TextChanged += new System.EventHandler(this.textBox3_TextChanged);
+			this.textBoxQRCode.TextChanged += new System.EventHandler(this.textBoxQRCode_TextChanged);
+			this.iconPath.TextChanged += new System.EventHandler(this.iconPath_TextChanged);
 			this.textBoxBookmarkTitle.TextChanged += new System.EventHandler(this.textBoxBookmarkTitle_TextChanged);
 			this.textBoxBookmarkURL.TextChanged += new System.EventHandler(this.textBoxBookmarkURL_TextChanged);
 			this.textBoxCalendarEventSubject.TextChanged += new System.EventHandler(this.textBoxCalendarEventSubject_TextChanged);

@@ -588,7 +588,7 @@ namespace QRCoderDemo
             RenderQrCode();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmQRCodeCreator_Load(object sender, EventArgs e)
         {
             toolStripStatusLabelVersion.Text = @"Copyright (c) 2025 - RALNEREL-Software - V" + Application.ProductVersion;
 
@@ -1008,7 +1008,8 @@ namespace QRCoderDemo
         private string GetMMSToCountryCode()
         {
             // The combo text is read instead of SelectedIndex, so a value typed by hand or set in
-            // code (as Form1_Load and the sample data do) is parsed the same way as a picked item.
+            // code (as frmQRCodeCreator_Load and the sample data do) is parsed the same way as a
+            // picked item.
             string text = comboBoxMMSToCountryCode.Text;
 
             int position = text.IndexOf("- ", StringComparison.OrdinalIgnoreCase);

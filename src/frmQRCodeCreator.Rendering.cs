@@ -976,12 +976,12 @@ namespace QRCoderDemo
         /// Text handlers only re-render; each generator reads its own text boxes when building the
         /// payload.
         /// </summary>
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void textBoxQRCode_TextChanged(object sender, EventArgs e)
         {
             RenderQrCode();
         }
 
-        private void textBox3_TextChanged(object sender, EventArgs e)
+        private void iconPath_TextChanged(object sender, EventArgs e)
         {
             RenderQrCode();
         }
@@ -1011,7 +1011,7 @@ namespace QRCoderDemo
             RenderQrCode();
         }
 
-        private void textBoxContactDataBirthday_TextChanged(object sender, EventArgs e)
+        private void dateTimePickerContactDataBirthday_ValueChanged(object sender, EventArgs e)
         {
             RenderQrCode();
         }
@@ -1026,7 +1026,7 @@ namespace QRCoderDemo
             RenderQrCode();
         }
 
-        private void textBoxContactDataCountry_TextChanged(object sender, EventArgs e)
+        private void comboBoxContactDataCountry_TextChanged(object sender, EventArgs e)
         {
             RenderQrCode();
         }
