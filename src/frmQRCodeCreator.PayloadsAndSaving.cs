@@ -221,8 +221,7 @@ namespace QRCoderDemo
             {
                 // The stream is opened through the dialog so the file is created, or overwritten,
                 // before the format is chosen.
-                using (System.IO.FileStream fs =
-                        (System.IO.FileStream)saveFile.OpenFile())
+                using (Stream fs = saveFile.OpenFile())
                 {
                     ImageFormat format = null;
 
@@ -289,8 +288,7 @@ namespace QRCoderDemo
 
             if (saveFile.FileName != "") //if the file name is not an empty string open it for saving
             {
-                using (System.IO.FileStream fs =
-                        (System.IO.FileStream)saveFile.OpenFile())
+                using (Stream fs = saveFile.OpenFile())
                 {
                     ImageFormat format = null;
 
@@ -683,9 +681,7 @@ namespace QRCoderDemo
 
             }
 
-            CalendarEvent calendarEvent;
-
-            calendarEvent = new PayloadGenerator.CalendarEvent(
+            CalendarEvent calendarEvent = new PayloadGenerator.CalendarEvent(
                 textBoxCalendarEventSubject.Text,
                 textBoxCalendarEventDescriptionText.Text,
                 textBoxCalendarEventLocation.Text,
@@ -757,9 +753,9 @@ namespace QRCoderDemo
                                              textBoxContactDataMobilePhone.Text,
                                              textBoxContactDataWorkPhone.Text,
                                              textBoxContactDataEMail.Text,
-                                              (DateTime?)new DateTime(dateTimePickerContactDataBirthday.Value.Year,
-                                                                     dateTimePickerContactDataBirthday.Value.Month,
-                                                                     dateTimePickerContactDataBirthday.Value.Day),
+                                              new DateTime(dateTimePickerContactDataBirthday.Value.Year,
+                                                          dateTimePickerContactDataBirthday.Value.Month,
+                                                          dateTimePickerContactDataBirthday.Value.Day),
                                               textBoxContactDataWebsite.Text,
                                               textBoxContactDataStreet.Text,
                                               textBoxContactDataHouseNumber.Text,

@@ -551,7 +551,7 @@ namespace QRCoderDemo
             // Only the first character of the selected ECC item is used. "L", "M" and "Q" map to
             // their levels, and any other first letter gives H.
             String ErrorInput = comboBoxECC.SelectedItem.ToString();
-            String ErrorInputLeft = Extensions.Left(ErrorInput, 1);
+            String ErrorInputLeft = ErrorInput.Left(1);
             var eccLevel = ErrorInputLeft == "L" ? QRCodeGenerator.ECCLevel.L :
                            ErrorInputLeft == "M" ? QRCodeGenerator.ECCLevel.M :
                            ErrorInputLeft == "Q" ? QRCodeGenerator.ECCLevel.Q :
@@ -633,64 +633,49 @@ namespace QRCoderDemo
             switch (IconName)
             {
                 case "Contact":
-                    Bitmap bitmapIconContact = (Bitmap)pictureBoxIconContact.Image;
-                    QRCodeIcon = bitmapIconContact;
+                    QRCodeIcon = (Bitmap)pictureBoxIconContact.Image;
                     break;
                 case "GEO":
-                    Bitmap bitmapIconGEO = (Bitmap)pictureBoxIconGEO.Image;
-                    QRCodeIcon = bitmapIconGEO;
+                    QRCodeIcon = (Bitmap)pictureBoxIconGEO.Image;
                     break;
                 case "Mail":
-                    Bitmap bitmapIconMail = (Bitmap)pictureBoxIconMail.Image;
-                    QRCodeIcon = bitmapIconMail;
+                    QRCodeIcon = (Bitmap)pictureBoxIconMail.Image;
                     break;
                 case "Skype":
-                    Bitmap bitmapIconSkype = (Bitmap)pictureBoxIconSkype.Image;
-                    QRCodeIcon = bitmapIconSkype;
+                    QRCodeIcon = (Bitmap)pictureBoxIconSkype.Image;
                     break;
                 case "MSTeams":
-                    Bitmap bitmapIconMSTeams = (Bitmap)pictureBoxIconMSTeams.Image;
-                    QRCodeIcon = bitmapIconMSTeams;
+                    QRCodeIcon = (Bitmap)pictureBoxIconMSTeams.Image;
                     break;
                 case "WhatsApp":
-                    Bitmap bitmapIconWhatsApp = (Bitmap)pictureBoxIconWhatsApp.Image;
-                    QRCodeIcon = bitmapIconWhatsApp;
+                    QRCodeIcon = (Bitmap)pictureBoxIconWhatsApp.Image;
                     break;
                 case "Information":
-                    Bitmap bitmapIconInformation = (Bitmap)pictureBoxIconInformation.Image;
-                    QRCodeIcon = bitmapIconInformation;
+                    QRCodeIcon = (Bitmap)pictureBoxIconInformation.Image;
                     break;
                 case "URL":
-                    Bitmap bitmapIconURL = (Bitmap)pictureBoxIconURL.Image;
-                    QRCodeIcon = bitmapIconURL;
+                    QRCodeIcon = (Bitmap)pictureBoxIconURL.Image;
                     break;
                 case "Bookmark":
-                    Bitmap bitmapIconBookmark = (Bitmap)pictureBoxIconBookmark.Image;
-                    QRCodeIcon = bitmapIconBookmark;
+                    QRCodeIcon = (Bitmap)pictureBoxIconBookmark.Image;
                     break;
                 case "Calendar":
-                    Bitmap bitmapIconCalendar = (Bitmap)pictureBoxIconCalendar.Image;
-                    QRCodeIcon = bitmapIconCalendar;
+                    QRCodeIcon = (Bitmap)pictureBoxIconCalendar.Image;
                     break;
                 case "Phone":
-                    Bitmap bitmapIconPhone = (Bitmap)pictureBoxIconPhone.Image;
-                    QRCodeIcon = bitmapIconPhone;
+                    QRCodeIcon = (Bitmap)pictureBoxIconPhone.Image;
                     break;
                 case "SMS":
-                    Bitmap bitmapIconSMS = (Bitmap)pictureBoxIconSMS.Image;
-                    QRCodeIcon = bitmapIconSMS;
+                    QRCodeIcon = (Bitmap)pictureBoxIconSMS.Image;
                     break;
                 case "MMS":
-                    Bitmap bitmapIconMMS = (Bitmap)pictureBoxIconMMS.Image;
-                    QRCodeIcon = bitmapIconMMS;
+                    QRCodeIcon = (Bitmap)pictureBoxIconMMS.Image;
                     break;
                 case "PlainText":
-                    Bitmap bitmapIconPlainText = (Bitmap)pictureBoxIconPlainText.Image;
-                    QRCodeIcon = bitmapIconPlainText;
+                    QRCodeIcon = (Bitmap)pictureBoxIconPlainText.Image;
                     break;
                 case "WiFiSSID":
-                    Bitmap bitmapIconWiFiSSID = (Bitmap)pictureBoxIconWiFiSSID.Image;
-                    QRCodeIcon = bitmapIconWiFiSSID;
+                    QRCodeIcon = (Bitmap)pictureBoxIconWiFiSSID.Image;
                     break;
             }
 

@@ -421,10 +421,8 @@ namespace QRCoderDemo
 
 					sFileName = ofd.FileName;
 
-					Bitmap reverseQRCode = null;
-
 					// The picture box holds the Bitmap copy made above, so the cast gives that copy.
-					reverseQRCode = pictureBoxQRCodeFromFile.Image as Bitmap;
+					Bitmap reverseQRCode = pictureBoxQRCodeFromFile.Image as Bitmap;
 
 					var reader = new BarcodeReader();
 					// When no QR code is found in the image, Decode returns null. The ToString
