@@ -32,7 +32,7 @@ namespace QRCoderDemo
                 case "tabPageQRCode":
 
                     //Save a resized image of the QR Code
-                    RectangleF rectSource0 = new RectangleF(0, 0, SaveImageOutputSize, SaveImageOutputSize);
+                    RectangleF rectDestination0 = new RectangleF(0, 0, SaveImageOutputSize, SaveImageOutputSize);
                     // The output is always square, SaveImageOutputSize on each side. The whole
                     // source image is stretched to fit, so a source that is not square gets
                     // distorted.
@@ -41,7 +41,7 @@ namespace QRCoderDemo
                     // The plain QR tab draws from BackgroundImage, while the frame tab draws from
                     // Image. That matches where each preview keeps its picture.
                     g0.DrawImage(pictureBoxQRCode.BackgroundImage,
-                                    rectSource0,
+                                    rectDestination0,
                                     new RectangleF(0, 0,
                                                    pictureBoxQRCode.BackgroundImage.Width,
                                                    pictureBoxQRCode.BackgroundImage.Height),
@@ -60,11 +60,11 @@ namespace QRCoderDemo
                 case "tabPageQRCodeFrame":
 
                     //Save a resized image of the QR Code with the frame
-                    RectangleF rectSource1 = new RectangleF(0, 0, SaveImageOutputSize, SaveImageOutputSize);
+                    RectangleF rectDestination1 = new RectangleF(0, 0, SaveImageOutputSize, SaveImageOutputSize);
                     Bitmap bitmap1 = new Bitmap(SaveImageOutputSize, SaveImageOutputSize, PixelFormat.Format32bppArgb);
                     Graphics g1 = Graphics.FromImage(bitmap1);
                     g1.DrawImage(pictureboxQRCodeFrame.Image,
-                                   rectSource1,
+                                   rectDestination1,
                                    new RectangleF(0, 0,
                                                    pictureboxQRCodeFrame.Image.Width,
                                                    pictureboxQRCodeFrame.Image.Height),
@@ -189,13 +189,13 @@ namespace QRCoderDemo
         private void buttonSaveQRCode_Click(object sender, EventArgs e)
         {
             //Save a resized image
-            RectangleF rectSource = new RectangleF(0, 0, SaveImageOutputSize, SaveImageOutputSize);
+            RectangleF rectDestination = new RectangleF(0, 0, SaveImageOutputSize, SaveImageOutputSize);
             // The bitmap is made at the chosen output size, not the preview size, so from index 4
             // on the saved file is bigger than what is shown on screen.
             Bitmap bitmap = new Bitmap(SaveImageOutputSize, SaveImageOutputSize, PixelFormat.Format32bppArgb);
             Graphics g = Graphics.FromImage(bitmap);
             g.DrawImage(pictureBoxQRCode.BackgroundImage,
-                            rectSource,
+                            rectDestination,
                             new RectangleF(0, 0,
                                            pictureBoxQRCode.BackgroundImage.Width,
                                            pictureBoxQRCode.BackgroundImage.Height),
@@ -260,13 +260,13 @@ namespace QRCoderDemo
         {
 
             //Save a resized image
-            RectangleF rectSource = new RectangleF(0, 0, SaveImageOutputSize, SaveImageOutputSize);
+            RectangleF rectDestination = new RectangleF(0, 0, SaveImageOutputSize, SaveImageOutputSize);
             Bitmap bitmap = new Bitmap(SaveImageOutputSize, SaveImageOutputSize, PixelFormat.Format32bppArgb);
             Graphics g = Graphics.FromImage(bitmap);
             // The framed version is read from the frame box's Image rather than BackgroundImage,
             // the same as the frame tab in the clipboard handler.
             g.DrawImage(pictureboxQRCodeFrame.Image,
-                           rectSource,
+                           rectDestination,
                            new RectangleF(0, 0,
                                            pictureboxQRCodeFrame.Image.Width,
                                            pictureboxQRCodeFrame.Image.Height),
@@ -656,16 +656,16 @@ namespace QRCoderDemo
             CalendarEvent.EventEncoding eventEncoding = CalendarEvent.EventEncoding.iCalComplete;
             // Both DateTimes below use this kind. A time-base index outside 0 and 1 leaves it
             // Unspecified.
-            DateTimeKind DateTimeKind = DateTimeKind.Unspecified;
+            DateTimeKind dateTimeKind = DateTimeKind.Unspecified;
 
             switch (comboBoxCalendarEventTimeBase.SelectedIndex)
             {
                 case 0:
-                    DateTimeKind = DateTimeKind.Local;
+                    dateTimeKind = DateTimeKind.Local;
                     break;
 
                 case 1:
-                    DateTimeKind = DateTimeKind.Utc;
+                    dateTimeKind = DateTimeKind.Utc;
                     break;
             }
 
@@ -690,7 +690,7 @@ namespace QRCoderDemo
                        dateTimePickerCalendarEventStartDate.Value.Day,
                        dateTimePickerCalendarEventStartTime.Value.Hour,
                        dateTimePickerCalendarEventStartTime.Value.Minute,
-                       0, DateTimeKind),
+                       0, dateTimeKind),
 
 
              new DateTime(dateTimePickerCalendarEventEndDate.Value.Year,
@@ -698,7 +698,7 @@ namespace QRCoderDemo
                          dateTimePickerCalendarEventEndDate.Value.Day,
                          dateTimePickerCalendarEventEndTime.Value.Hour,
                          dateTimePickerCalendarEventEndTime.Value.Minute,
-                         0, DateTimeKind),
+                         0, dateTimeKind),
           checkBoxCalendarEventAllDayEvent.Checked,
           eventEncoding);
 

@@ -91,26 +91,26 @@ namespace QRCoderDemo
 
             // First pass: copies the frame into a 32-bit ARGB bitmap at its full size, so the
             // preview shows the bare frame.
-            RectangleF srcRect0 = new RectangleF(0f, 0f, pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height);
-            Bitmap btmp1 = new Bitmap(pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height, PixelFormat.Format32bppArgb);
-            Graphics g1 = Graphics.FromImage(btmp1);
-            g1.DrawImage(pictureBoxCustomFrame.Image, srcRect0, new RectangleF(0, 0, pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height), GraphicsUnit.Pixel);
+            RectangleF destRect0 = new RectangleF(0f, 0f, pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height);
+            Bitmap bareFrame = new Bitmap(pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(bareFrame);
+            g1.DrawImage(pictureBoxCustomFrame.Image, destRect0, new RectangleF(0, 0, pictureBoxCustomFrame.Image.Width, pictureBoxCustomFrame.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
             g1.Dispose();
             pictureboxQRCodeFrame.Image?.Dispose();
-            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.Image = bareFrame;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             // Second pass: draws the code into a rectangle inset 150 pixels from every edge of the
             // frame. For a 1000x1200 frame, the code fills 700x900 starting at (150,150). Frames
             // must be wider and taller than 300 pixels for this rectangle to have a positive size.
-            RectangleF srcRect1 = new RectangleF(150, 150, pictureBoxCustomFrame.Image.Width - 300, pictureBoxCustomFrame.Image.Height - 300);
-            Bitmap tb = new Bitmap(pictureBoxCustomFrame.Image);
-            Graphics g = Graphics.FromImage(tb);
-            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            RectangleF destRect1 = new RectangleF(150, 150, pictureBoxCustomFrame.Image.Width - 300, pictureBoxCustomFrame.Image.Height - 300);
+            Bitmap framedCode = new Bitmap(pictureBoxCustomFrame.Image);
+            Graphics g = Graphics.FromImage(framedCode);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, destRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
             g.Dispose();
-            pictureboxQRCodeFrame.Image = tb;
-            btmp1.Dispose();
+            pictureboxQRCodeFrame.Image = framedCode;
+            bareFrame.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             // Only one frame choice should show a selection, so the custom image frame preview is
@@ -126,14 +126,14 @@ namespace QRCoderDemo
         private void pictureboxFrameNoFrame_Click(object sender, EventArgs e)
         {
             Global.whichFrame = "No Frame";
-            RectangleF srcRect = new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height);
-            Bitmap tb = new Bitmap(pictureboxFramePreviewTopBlue.Image);
-            Graphics g = Graphics.FromImage(tb);
-            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            RectangleF destRect = new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height);
+            Bitmap framedCode = new Bitmap(pictureboxFramePreviewTopBlue.Image);
+            Graphics g = Graphics.FromImage(framedCode);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, destRect, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
             g.Dispose();
             pictureboxQRCodeFrame.Image?.Dispose();
-            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.Image = framedCode;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             // Returns both custom frame pickers to their initial images, so neither still looks
             // selected.
@@ -151,23 +151,23 @@ namespace QRCoderDemo
         private void pictureboxFramePreviewBottomBlue_Click(object sender, EventArgs e)
         {
             Global.whichFrame = "Scan Me Blue Bottom";
-            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height);
-            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height, PixelFormat.Format32bppArgb);
-            Graphics g1 = Graphics.FromImage(btmp1);
-            g1.DrawImage(pictureboxFramePreviewBottomBlue.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height), GraphicsUnit.Pixel);
+            RectangleF destRect0 = new RectangleF(0, 0, pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height);
+            Bitmap bareFrame = new Bitmap(pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(bareFrame);
+            g1.DrawImage(pictureboxFramePreviewBottomBlue.Image, destRect0, new RectangleF(0, 0, pictureboxFramePreviewBottomBlue.Image.Width, pictureboxFramePreviewBottomBlue.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
             g1.Dispose();
             pictureboxQRCodeFrame.Image?.Dispose();
-            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.Image = bareFrame;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
-            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewBottomBlue.Image.Width - 300, pictureboxFramePreviewBottomBlue.Image.Height - 300);
-            Bitmap tb = new Bitmap(pictureboxFramePreviewBottomBlue.Image);
-            Graphics g = Graphics.FromImage(tb);
-            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            RectangleF destRect1 = new RectangleF(150, 150, pictureboxFramePreviewBottomBlue.Image.Width - 300, pictureboxFramePreviewBottomBlue.Image.Height - 300);
+            Bitmap framedCode = new Bitmap(pictureboxFramePreviewBottomBlue.Image);
+            Graphics g = Graphics.FromImage(framedCode);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, destRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
             g.Dispose();
-            pictureboxQRCodeFrame.Image = tb;
-            btmp1.Dispose();
+            pictureboxQRCodeFrame.Image = framedCode;
+            bareFrame.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             // Switches to the frame tab so the composited result can be seen at once.
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
@@ -181,23 +181,23 @@ namespace QRCoderDemo
         private void pictureboxFramePreviewBottomBlack_Click(object sender, EventArgs e)
         {
             Global.whichFrame = "Scan Me Black Bottom";
-            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height);
-            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height, PixelFormat.Format32bppArgb);
-            Graphics g1 = Graphics.FromImage(btmp1);
-            g1.DrawImage(pictureboxFramePreviewBottomBlack.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height), GraphicsUnit.Pixel);
+            RectangleF destRect0 = new RectangleF(0, 0, pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height);
+            Bitmap bareFrame = new Bitmap(pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(bareFrame);
+            g1.DrawImage(pictureboxFramePreviewBottomBlack.Image, destRect0, new RectangleF(0, 0, pictureboxFramePreviewBottomBlack.Image.Width, pictureboxFramePreviewBottomBlack.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
             g1.Dispose();
             pictureboxQRCodeFrame.Image?.Dispose();
-            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.Image = bareFrame;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
-            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewBottomBlack.Image.Width - 300, pictureboxFramePreviewBottomBlack.Image.Height - 300);
-            Bitmap tb = new Bitmap(pictureboxFramePreviewBottomBlack.Image);
-            Graphics g = Graphics.FromImage(tb);
-            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            RectangleF destRect1 = new RectangleF(150, 150, pictureboxFramePreviewBottomBlack.Image.Width - 300, pictureboxFramePreviewBottomBlack.Image.Height - 300);
+            Bitmap framedCode = new Bitmap(pictureboxFramePreviewBottomBlack.Image);
+            Graphics g = Graphics.FromImage(framedCode);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, destRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
             g.Dispose();
-            pictureboxQRCodeFrame.Image = tb;
-            btmp1.Dispose();
+            pictureboxQRCodeFrame.Image = framedCode;
+            bareFrame.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
@@ -209,23 +209,23 @@ namespace QRCoderDemo
         private void pictureboxFramePreviewTopBlue_Click(object sender, EventArgs e)
         {
             Global.whichFrame = "Scan Me Blue Top";
-            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height);
-            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height, PixelFormat.Format32bppArgb);
-            Graphics g1 = Graphics.FromImage(btmp1);
-            g1.DrawImage(pictureboxFramePreviewTopBlue.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height), GraphicsUnit.Pixel);
+            RectangleF destRect0 = new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height);
+            Bitmap bareFrame = new Bitmap(pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(bareFrame);
+            g1.DrawImage(pictureboxFramePreviewTopBlue.Image, destRect0, new RectangleF(0, 0, pictureboxFramePreviewTopBlue.Image.Width, pictureboxFramePreviewTopBlue.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
             g1.Dispose();
             pictureboxQRCodeFrame.Image?.Dispose();
-            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.Image = bareFrame;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
-            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewTopBlue.Image.Width - 300, pictureboxFramePreviewTopBlue.Image.Height - 300);
-            Bitmap tb = new Bitmap(pictureboxFramePreviewTopBlue.Image);
-            Graphics g = Graphics.FromImage(tb);
-            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            RectangleF destRect1 = new RectangleF(150, 150, pictureboxFramePreviewTopBlue.Image.Width - 300, pictureboxFramePreviewTopBlue.Image.Height - 300);
+            Bitmap framedCode = new Bitmap(pictureboxFramePreviewTopBlue.Image);
+            Graphics g = Graphics.FromImage(framedCode);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, destRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
             g.Dispose();
-            pictureboxQRCodeFrame.Image = tb;
-            btmp1.Dispose();
+            pictureboxQRCodeFrame.Image = framedCode;
+            bareFrame.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
@@ -237,23 +237,23 @@ namespace QRCoderDemo
         private void pictureboxFramePreviewTopBlack_Click(object sender, EventArgs e)
         {
             Global.whichFrame = "Scan Me Black Top";
-            RectangleF srcRect0 = new RectangleF(0, 0, pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height);
-            Bitmap btmp1 = new Bitmap(pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height, PixelFormat.Format32bppArgb);
-            Graphics g1 = Graphics.FromImage(btmp1);
-            g1.DrawImage(pictureboxFramePreviewTopBlack.Image, srcRect0, new RectangleF(0, 0, pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height), GraphicsUnit.Pixel);
+            RectangleF destRect0 = new RectangleF(0, 0, pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height);
+            Bitmap bareFrame = new Bitmap(pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height, PixelFormat.Format32bppArgb);
+            Graphics g1 = Graphics.FromImage(bareFrame);
+            g1.DrawImage(pictureboxFramePreviewTopBlack.Image, destRect0, new RectangleF(0, 0, pictureboxFramePreviewTopBlack.Image.Width, pictureboxFramePreviewTopBlack.Image.Height), GraphicsUnit.Pixel);
             g1.Save();
             g1.Dispose();
             pictureboxQRCodeFrame.Image?.Dispose();
-            pictureboxQRCodeFrame.Image = btmp1;
+            pictureboxQRCodeFrame.Image = bareFrame;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
-            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewTopBlack.Image.Width - 300, pictureboxFramePreviewTopBlack.Image.Height - 300);
-            Bitmap tb = new Bitmap(pictureboxFramePreviewTopBlack.Image);
-            Graphics g = Graphics.FromImage(tb);
-            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            RectangleF destRect1 = new RectangleF(150, 150, pictureboxFramePreviewTopBlack.Image.Width - 300, pictureboxFramePreviewTopBlack.Image.Height - 300);
+            Bitmap framedCode = new Bitmap(pictureboxFramePreviewTopBlack.Image);
+            Graphics g = Graphics.FromImage(framedCode);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, destRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
             g.Dispose();
-            pictureboxQRCodeFrame.Image = tb;
-            btmp1.Dispose();
+            pictureboxQRCodeFrame.Image = framedCode;
+            bareFrame.Dispose();
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
@@ -285,14 +285,14 @@ namespace QRCoderDemo
                 }
             }
             Global.whichFrame = "Custom Image Frame";
-            RectangleF srcRect1 = new RectangleF(150, 150, pictureboxFramePreviewCustomImageFrame.Image.Width - 300, pictureboxFramePreviewCustomImageFrame.Image.Height - 300);
-            Bitmap tb = new Bitmap(pictureboxFramePreviewCustomImageFrame.Image);
-            Graphics g = Graphics.FromImage(tb);
-            g.DrawImage(pictureBoxQRCode.BackgroundImage, srcRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
+            RectangleF destRect1 = new RectangleF(150, 150, pictureboxFramePreviewCustomImageFrame.Image.Width - 300, pictureboxFramePreviewCustomImageFrame.Image.Height - 300);
+            Bitmap framedCode = new Bitmap(pictureboxFramePreviewCustomImageFrame.Image);
+            Graphics g = Graphics.FromImage(framedCode);
+            g.DrawImage(pictureBoxQRCode.BackgroundImage, destRect1, new RectangleF(0, 0, pictureBoxQRCode.BackgroundImage.Width, pictureBoxQRCode.BackgroundImage.Height), GraphicsUnit.Pixel);
             g.Save();
             g.Dispose();
             pictureboxQRCodeFrame.Image?.Dispose();
-            pictureboxQRCodeFrame.Image = tb;
+            pictureboxQRCodeFrame.Image = framedCode;
             pictureboxQRCodeFrame.SizeMode = PictureBoxSizeMode.Zoom;
             tabControlQRCodes.SelectTab(tabPageQRCodeFrame);
             if (pictureBoxCustomFrame.Image != pictureBoxCustomFrame.InitialImage)
@@ -559,7 +559,7 @@ namespace QRCoderDemo
 
             // Style index 0 is the standard renderer and 1 is the art renderer. Any other index
             // leaves the previous BackgroundImage in place.
-            int Number = comboBoxStyle.SelectedIndex;
+            int styleIndex = comboBoxStyle.SelectedIndex;
             int QRCoderDrawBorderType = comboBoxQRCodeBorder.SelectedIndex;
             string payload = "";
             bool DrawQuietZones = false;
@@ -691,7 +691,7 @@ namespace QRCoderDemo
             Image previousCode = pictureBoxQRCode.BackgroundImage;
             try
             {
-                switch (Number)
+                switch (styleIndex)
                 {
                     case 0: // Standard
                             // The standard renderer draws 20 pixels per module. It also takes the icon
@@ -763,9 +763,9 @@ namespace QRCoderDemo
             // image exists yet, the payload is still shown.
             try
             {
-                string RowCount = Convert.ToString(pictureBoxQRCode.BackgroundImage.Height);
-                string ColumnCount = Convert.ToString(pictureBoxQRCode.BackgroundImage.Width);
-                textBoxActualSize.Text = "Actual QR Code Height: " + RowCount + "\r\nActual QR Code Width: " + ColumnCount;
+                string imageHeight = Convert.ToString(pictureBoxQRCode.BackgroundImage.Height);
+                string imageWidth = Convert.ToString(pictureBoxQRCode.BackgroundImage.Width);
+                textBoxActualSize.Text = "Actual QR Code Height: " + imageHeight + "\r\nActual QR Code Width: " + imageWidth;
                 textboxPayload.Text = payload;
             }
             catch
