@@ -543,11 +543,11 @@ namespace QRCoderDemo
 
         private void comboBoxStyle_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Rounded/Circle shows the icon controls. Gradient hides them and shows the secondary
-            // color instead. Any other index changes nothing and does not re-render.
+            // Standard shows the icon controls. Art hides them and shows the secondary color
+            // instead. Any other index changes nothing and does not re-render.
             switch (comboBoxStyle.SelectedIndex)
             {
-                case 0: // Rounded/Circle
+                case 0: // Standard
                     groupboxIcon.Visible = true;
                     flowLayoutPanelIcons.Visible = true;
                     labelPreviewSecondaryColor.Visible = false;
@@ -556,7 +556,7 @@ namespace QRCoderDemo
                     RenderQrCode();
                     break;
 
-                case 1: // Gradient
+                case 1: // Art
                     groupboxIcon.Visible = false;
                     flowLayoutPanelIcons.Visible = false;
                     labelPreviewSecondaryColor.Visible = true;
@@ -596,8 +596,8 @@ namespace QRCoderDemo
             // the index is already 3, that handler does not fire, so the picture box size is also
             // set directly below.
             comboBoxDimensions.SelectedIndex = 3; // 400 x 400
-            comboBoxStyle.SelectedIndex = 0; // Rounded/Circle style
-            comboBoxQRCodeBorder.SelectedIndex = 0; //25 pixels
+            comboBoxStyle.SelectedIndex = 0; // Standard style
+            comboBoxQRCodeBorder.SelectedIndex = 0; // Quiet Zone
 
             pictureBoxQRCode.Size = new Size(400, 400);
 

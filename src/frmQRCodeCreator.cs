@@ -359,8 +359,8 @@ namespace QRCoderDemo
 		public Bitmap QRCodeIcon { get; private set; }
 
 		/// <summary>
-		/// This is the pixel size used when an image is saved. The shown code never sets it, so it
-		/// stays 0 until something else assigns it.
+		/// This is the pixel size used when an image is saved or copied. The dimensions combo sets
+		/// it, from 100 to 1200.
 		/// </summary>
 		public int SaveImageOutputSize { get; set; }
 
