@@ -472,6 +472,7 @@ namespace QRCoderDemo
 		/// </summary>
 		private void buttonClearQRCodeFromFile_Click(object sender, EventArgs e)
 		{
+			pictureBoxQRCodeFromFile.Image?.Dispose();
 			pictureBoxQRCodeFromFile.Image = null;
 			richtextBoxQRCodeFromFIle.Text = "";
 			buttonClearQRCodeFromFile.Enabled = false;
